@@ -68,14 +68,14 @@ namespace Multiconfig
         }
 
         // external physical table parameters request
-        public bool Read(GarsavikDevice dev)
+        public bool Read(IproDevice dev)
         {
             Byte[] data;
             bool success = true;
             Clear();
             try
             {
-                data = dev.GetParameter(GarsavikDevice.ParameterGroup.Service, 0, 0, 14);
+                data = dev.GetParameter(IproDevice.ParameterGroup.Service, 0, 0, 14);
                 if (data != null)
                 {
                     sbyte sb = (sbyte)data[0];
@@ -86,25 +86,25 @@ namespace Multiconfig
                     comboBoxTimezone.Enabled = false;
                 }
 
-                data = dev.GetParameter(GarsavikDevice.ParameterGroup.Service, 0, 0, 15);
+                data = dev.GetParameter(IproDevice.ParameterGroup.Service, 0, 0, 15);
                 if (data != null)
                 {
                     checkBoxUseGsmTimezone.Checked = (data[0] == 1);
                 }
 
-                data = dev.GetParameter(GarsavikDevice.ParameterGroup.Service, 0, 0, 17);
+                data = dev.GetParameter(IproDevice.ParameterGroup.Service, 0, 0, 17);
                 if (data != null)
                 {
                     comboBoxLedBrightness.SelectedIndex = (int)data[0];
                 }
 
-                data = dev.GetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, 25);
+                data = dev.GetParameter(IproDevice.ParameterGroup.Common, 0, 0, 25);
                 if (data != null)
                 {
                     checkBoxNotifyPush.Checked = ((data[0] & 0x01) == 1);
                 }
 
-                data = dev.GetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, 26);
+                data = dev.GetParameter(IproDevice.ParameterGroup.Common, 0, 0, 26);
                 if (data != null)
                 {
                     checkBoxNotifySMS.Checked = ((data[0] & 0x01) == 1);
@@ -118,7 +118,7 @@ namespace Multiconfig
             return success;
         }
 
-        public bool Write(GarsavikDevice dev)
+        public bool Write(IproDevice dev)
         {
             List<byte> Buffer;
             bool success = true;
@@ -126,21 +126,21 @@ namespace Multiconfig
             try
             {
                 Buffer = new List<byte> { (byte)(this.checkBoxUseGsmTimezone.Checked ? 1 : 0) };
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Service, 0, 0, 15, Buffer.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Service, 0, 0, 15, Buffer.ToArray());
 
                 sbyte[] sb = { (sbyte)((12 - this.comboBoxTimezone.SelectedIndex) * 4) };
                 dat = Array.ConvertAll(sb, element => (byte)element);
                 Buffer = new List<byte> { dat[0] };
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Service, 0, 0, 14, Buffer.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Service, 0, 0, 14, Buffer.ToArray());
 
                 Buffer = new List<byte> { (byte)this.comboBoxLedBrightness.SelectedIndex };
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Service, 0, 0, 17, Buffer.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Service, 0, 0, 17, Buffer.ToArray());
 
                 Buffer = new List<byte> { (byte)(this.checkBoxNotifyPush.Checked ? 0x1F : 0) };
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, 25, Buffer.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Common, 0, 0, 25, Buffer.ToArray());
 
                 Buffer = new List<byte> { (byte)(this.checkBoxNotifySMS.Checked ? 0x1F : 0) };
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, 26, Buffer.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Common, 0, 0, 26, Buffer.ToArray());
             }
             catch (Exception ex)
             {

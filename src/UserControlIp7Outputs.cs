@@ -280,9 +280,9 @@ namespace Multiconfig
 
                 for (int i = 1; i <= Count; i++)
                 {
-                    list = new List<byte>() { 0x01, 10, 0, (byte)i, 0 };
+                    list = new List<byte>();
                     list.Add((byte)((ComboBox)groupBoxRf.Controls["comboBoxRf" + i]).SelectedIndex);
-                    dev.SetParameter(IproDevice.ParameterGroup.OutRf, 0, i, 4, list.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.OutRf, 0, i, 0, list.ToArray());
 
                     list = new List<byte>(System.Text.Encoding.GetEncoding(1251).GetBytes(groupBoxRf.Controls["panelRf" + i].Controls["textBoxRfName" + i].Text.Trim()));
                     list.Add(0);

@@ -227,7 +227,7 @@ namespace Multiconfig
 
                 if (comboBoxAction3.SelectedIndex < 2)
                 {
-                    if (OutputSelected3 == null)
+                    if (OutputSelected3 == null || comboBoxAction3.SelectedIndex == 0)
                     {
                         data.AddRange(new byte[6]);
                     }
@@ -260,7 +260,7 @@ namespace Multiconfig
 
                 if (comboBoxAction4.SelectedIndex < 2)
                 {
-                    if (OutputSelected4 == null)
+                    if (OutputSelected4 == null || comboBoxAction4.SelectedIndex == 0)
                     {
                         data.AddRange(new byte[6]);
                     }
@@ -498,6 +498,7 @@ namespace Multiconfig
 
                 if (manual > 0)
                 {
+                    comboBoxAction4.SelectedIndex = manual;
                 }
                 else if (position == 0)
                 {
@@ -558,7 +559,7 @@ namespace Multiconfig
                 writer.WriteStartElement("section");
                 writer.WriteAttributeString("name", null, "output");
 
-                if (OutputSelected3 == null)
+                if (OutputSelected3 == null || comboBoxAction3.SelectedIndex == 0)
                 {
                     xml.WriteParam(writer, "param", "type", "0");
                     xml.WriteParam(writer, "param", "device", "0");
@@ -586,7 +587,7 @@ namespace Multiconfig
                 writer.WriteStartElement("section");
                 writer.WriteAttributeString("name", null, "output");
 
-                if (OutputSelected4 == null)
+                if (OutputSelected4 == null || comboBoxAction4.SelectedIndex == 0)
                 {
                     xml.WriteParam(writer, "param", "type", "0");
                     xml.WriteParam(writer, "param", "device", "0");

@@ -13,7 +13,7 @@ namespace Multiconfig
 {
     public partial class UserControlGtRemotes : UserControl, InterfaceModule
     {
-        private GarsavikDevice dev;
+        private IproDevice dev;
         public string strWrite { get { return "Передача кодов радиобрелков"; } }
         public string strRead { get { return "Считывание кодов радиобрелков"; } }
         private string strXml { get { return "Remotes"; } }
@@ -26,7 +26,7 @@ namespace Multiconfig
         
         private int totalRemotes = 0;
 
-        public UserControlGtRemotes(GarsavikDevice dev)
+        public UserControlGtRemotes(IproDevice dev)
         {
             InitializeComponent();
             this.Dock = DockStyle.Fill;
@@ -68,7 +68,7 @@ namespace Multiconfig
         {
 
         }
-        public bool Read(GarsavikDevice dev)
+        public bool Read(IproDevice dev)
         {
             byte[] A;
             bool rtn = true;
@@ -81,7 +81,7 @@ namespace Multiconfig
 
             try
             {
-                if ((A = dev.GetParameter(GarsavikDevice.ParameterGroup.Remotes, 0, 0, 4)) != null)
+                if ((A = dev.GetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 4)) != null)
                 {
                     if (A[0] == 0)
                     {
@@ -97,7 +97,7 @@ namespace Multiconfig
                 }
                 else
                 {
-                    if ((A = dev.GetParameter(GarsavikDevice.ParameterGroup.Remotes, 0, 0, 10)) != null)
+                    if ((A = dev.GetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 10)) != null)
                     {
                         if (A[0] == 0)
                         {
@@ -119,15 +119,15 @@ namespace Multiconfig
                             device = A[0] - (dev.OutWrCount + dev.OutRfCount);
                         }
                     }
-                    if ((A = dev.GetParameter(GarsavikDevice.ParameterGroup.Remotes, 0, 0, 12)) != null)
+                    if ((A = dev.GetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 12)) != null)
                     {
                         channel = (int)A[0];
                     }
-                    if ((A = dev.GetParameter(GarsavikDevice.ParameterGroup.Remotes, 0, 0, 14)) != null)
+                    if ((A = dev.GetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 14)) != null)
                     {
                         newBoard = A[0];
                     }
-                    if ((A = dev.GetParameter(GarsavikDevice.ParameterGroup.Remotes, 0, 0, 16)) != null)
+                    if ((A = dev.GetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 16)) != null)
                     {
                         duration = BitConverter.ToUInt16(A, 0);
                     }
@@ -150,7 +150,7 @@ namespace Multiconfig
 
                 device = 0;
 
-                if ((A = dev.GetParameter(GarsavikDevice.ParameterGroup.Remotes, 0, 0, 5)) != null)
+                if ((A = dev.GetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 5)) != null)
                 {
                     if (A[0] == 0)
                     {
@@ -166,7 +166,7 @@ namespace Multiconfig
                 }
                 else
                 {
-                    if ((A = dev.GetParameter(GarsavikDevice.ParameterGroup.Remotes, 0, 0, 11)) != null)
+                    if ((A = dev.GetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 11)) != null)
                     {
                         if (A[0] == 0)
                         {
@@ -188,15 +188,15 @@ namespace Multiconfig
                             device = A[0] - (dev.OutWrCount + dev.OutRfCount);
                         }
                     }
-                    if ((A = dev.GetParameter(GarsavikDevice.ParameterGroup.Remotes, 0, 0, 13)) != null)
+                    if ((A = dev.GetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 13)) != null)
                     {
                         channel = (int)A[0];
                     }
-                    if ((A = dev.GetParameter(GarsavikDevice.ParameterGroup.Remotes, 0, 0, 15)) != null)
+                    if ((A = dev.GetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 15)) != null)
                     {
                         newBoard = A[0];
                     }
-                    if ((A = dev.GetParameter(GarsavikDevice.ParameterGroup.Remotes, 0, 0, 17)) != null)
+                    if ((A = dev.GetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 17)) != null)
                     {
                         duration = BitConverter.ToUInt16(A, 0);
                     }
@@ -214,7 +214,7 @@ namespace Multiconfig
                 }
                 numericUpDown4.Value = (duration == 0 ? 1 : duration);
 
-                if ((A = dev.GetParameter(GarsavikDevice.ParameterGroup.Remotes, 0, 0, 3)) != null)
+                if ((A = dev.GetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 3)) != null)
                 {
                     totalRemotes = BitConverter.ToUInt16(A, 0);
                     int tmp = BitConverter.ToUInt16(A, 2);
@@ -230,18 +230,18 @@ namespace Multiconfig
                 {
                     string code = null;
                     UInt16 id = 0;
-                    if ((A = dev.GetParameter(GarsavikDevice.ParameterGroup.Remotes, (byte)(i % 256), (byte)(i / 256), 6)) != null)
+                    if ((A = dev.GetParameter(IproDevice.ParameterGroup.Remotes, (byte)(i % 256), (byte)(i / 256), 6)) != null)
                     {
                         code = BitConverter.ToString(A, 0, 4);
                         id = BitConverter.ToUInt16(A, 5);
                     }
                     else 
                     {
-                        if ((A = dev.GetParameter(GarsavikDevice.ParameterGroup.Remotes, (byte)(i % 256), (byte)(i / 256), 101)) != null)
+                        if ((A = dev.GetParameter(IproDevice.ParameterGroup.Remotes, (byte)(i % 256), (byte)(i / 256), 101)) != null)
                         {
                             id = BitConverter.ToUInt16(A, 0);
                         }
-                        if ((A = dev.GetParameter(GarsavikDevice.ParameterGroup.Remotes, (byte)(i % 256), (byte)(i / 256), 102)) != null)
+                        if ((A = dev.GetParameter(IproDevice.ParameterGroup.Remotes, (byte)(i % 256), (byte)(i / 256), 102)) != null)
                         {
                             code = BitConverter.ToString(A, 0, 4);
                         }
@@ -261,7 +261,7 @@ namespace Multiconfig
             return rtn;
 
         }
-        public bool Write(GarsavikDevice dev)
+        public bool Write(IproDevice dev)
         {
             List<byte> A;
             bool rtn = true;
@@ -282,14 +282,14 @@ namespace Multiconfig
                 int tmp = (int)numericUpDown3.Value;
                 A.Add((byte)tmp);
                 A.Add((byte)(tmp >> 8) );
-                if (!dev.SetParameter(GarsavikDevice.ParameterGroup.Remotes, 0, 0, 4, A.ToArray()))
+                if (!dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 4, A.ToArray()))
                 {
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Remotes, 0, 0, 14, A.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 14, A.ToArray());
 
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Remotes, 0, 0, 10, new byte[1] { A[1] == 0 ? A[2] : (A[1] == 1) ? (byte)(A[2] + dev.OutWrCount) : (byte)(A[2] + (dev.OutWrCount + dev.OutRfCount)) });
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Remotes, 0, 0, 12, new byte[1] {A[3]});
+                    dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 10, new byte[1] { A[1] == 0 ? A[2] : (A[1] == 1) ? (byte)(A[2] + dev.OutWrCount) : (byte)(A[2] + (dev.OutWrCount + dev.OutRfCount)) });
+                    dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 12, new byte[1] {A[3]});
                     A.RemoveRange(0, 4);
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Remotes, 0, 0, 16, A.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 16, A.ToArray());
                 }
                 A = new List<byte>();
                 if (OutputSelected4 == null)
@@ -307,18 +307,18 @@ namespace Multiconfig
                 tmp = (int)numericUpDown4.Value;
                 A.Add((byte)tmp);
                 A.Add((byte)(tmp >> 8));
-                if (!dev.SetParameter(GarsavikDevice.ParameterGroup.Remotes, 0, 0, 5, A.ToArray()))
+                if (!dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 5, A.ToArray()))
                 {
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Remotes, 0, 0, 15, A.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 15, A.ToArray());
 
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Remotes, 0, 0, 11, new byte[1] { A[1] == 0 ? A[2] : (A[1] == 1) ? (byte)(A[2] + dev.OutWrCount) : (byte)(A[2] + (dev.OutWrCount + dev.OutRfCount)) });
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Remotes, 0, 0, 13, new byte[1] {A[3]});
+                    dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 11, new byte[1] { A[1] == 0 ? A[2] : (A[1] == 1) ? (byte)(A[2] + dev.OutWrCount) : (byte)(A[2] + (dev.OutWrCount + dev.OutRfCount)) });
+                    dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 13, new byte[1] {A[3]});
                     A.RemoveRange(0, 4);
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Remotes, 0, 0, 17, A.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 17, A.ToArray());
                 }
-                if (dev.ProtocolVersion == GarsavikDevice.ProtocolType.v3)
+                if (dev.ProtocolVersion == IproDevice.ProtocolType.v3)
                 {
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Remotes, 0, 0, 103, 1, new byte[1] { 0 }, 7000);
+                    dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 103, 1, new byte[1] { 0 }, 7000);
                 }
 
                 for (int i = 0; i < totalRemotes; i++)
@@ -342,13 +342,13 @@ namespace Multiconfig
                     }
                     A.Add(0);
                     A.AddRange( BitConverter.GetBytes(UInt16.Parse(id)));
-                    if (!dev.SetParameter(GarsavikDevice.ParameterGroup.Remotes, (byte)(i % 256), (byte)(i / 256), 6, A.ToArray()))
+                    if (!dev.SetParameter(IproDevice.ParameterGroup.Remotes, (byte)(i % 256), (byte)(i / 256), 6, A.ToArray()))
                     {
                         if (i < dataGridView1.Rows.Count)
                         {
-                            dev.SetParameter(GarsavikDevice.ParameterGroup.Remotes, (byte)(i % 256), (byte)(i / 256), 101, new byte[2] { A[5], A[6] });
-                            A.RemoveRange(4, 2);
-                            dev.SetParameter(GarsavikDevice.ParameterGroup.Remotes, (byte)(i % 256), (byte)(i / 256), 102, A.ToArray());
+                            dev.SetParameter(IproDevice.ParameterGroup.Remotes, (byte)(i % 256), (byte)(i / 256), 101, new byte[2] { A[5], A[6] });
+                            A.RemoveRange(4, 3);
+                            dev.SetParameter(IproDevice.ParameterGroup.Remotes, (byte)(i % 256), (byte)(i / 256), 102, A.ToArray());
                         }
                     }
                 }
@@ -596,11 +596,11 @@ namespace Multiconfig
             try
             {
                 dev.Open();
-                if (dev.SetParameter(GarsavikDevice.ParameterGroup.Remotes, 0, 0, 0, new byte[1] { 1 }))
+                if (dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 0, new byte[1] { 1 }))
                 {
                     FormWaitingCode fwcode = new FormWaitingCode("Нажмите на кнопку \"1\" пульта", 5, dev);
                     if (fwcode.ShowDialog() == DialogResult.OK) Set(fwcode.Type, fwcode.Code);
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Remotes, 0, 0, 0, new byte[1] { 1 });
+                    dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 0, new byte[1] { 0 });
                 }
             }
             catch (Exception e1)
@@ -764,7 +764,7 @@ namespace Multiconfig
                 {
                     bool _head = true;
                     string[] tmp = data[0].Split(';');
-                    Regex ItemRegex = new Regex("^\\+{0,}[0-9]+$", RegexOptions.Compiled);
+                    Regex ItemRegex = new Regex("^[0-9A-Fa-f]{2}(-[0-9A-Fa-f]{2}){3}$", RegexOptions.Compiled);
                     if (ItemRegex.IsMatch(tmp[0])) // c'è un numero nella prima cella
                     {
                         _head = false;

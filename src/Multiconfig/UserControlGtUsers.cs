@@ -68,32 +68,32 @@ namespace Multiconfig {
         public void SetBoardRevision(string rev) {
         }
 
-        public bool Read(GarsavikDevice dev) {
+        public bool Read(IproDevice dev) {
             byte[] data;
             bool result = true;
             Clear();
 
             try {
-                if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Users, 0, 0, 4)) != null) {
+                if ((data = dev.GetParameter(IproDevice.ParameterGroup.Users, 0, 0, 4)) != null) {
                     comboBoxSaving.SelectedIndex = data[1];
                     comboBoxAccess.SelectedIndex = data[0];
                 } else {
-                    if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Users, 0, 0, 12)) != null) {
+                    if ((data = dev.GetParameter(IproDevice.ParameterGroup.Users, 0, 0, 12)) != null) {
                         comboBoxAccess.SelectedIndex = data[0];
                     }
-                    if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Users, 0, 0, 13)) != null) {
+                    if ((data = dev.GetParameter(IproDevice.ParameterGroup.Users, 0, 0, 13)) != null) {
                         comboBoxSaving.SelectedIndex = data[0];
                     }
                 }
 
                 for (int i = 1; i <= 5; i++) {
-                    if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Users, 0, i, 0)) != null) {
+                    if ((data = dev.GetParameter(IproDevice.ParameterGroup.Users, 0, i, 0)) != null) {
                         String phone = "+" + Encoding.GetEncoding(1251).GetString(data);
                         groupBoxAdmin.Controls["textBoxAdmin" + i.ToString()].Text = phone.Substring(0, phone.IndexOf('\0'));
                     }
                 }
 
-                if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Users, 0, 0, 2)) != null) {
+                if ((data = dev.GetParameter(IproDevice.ParameterGroup.Users, 0, 0, 2)) != null) {
                     totalUsers = BitConverter.ToUInt16(data, 0);
                     int index = BitConverter.ToUInt16(data, 2);
                     labelUserCapacity.Text = "Используется " + index + " из " + totalUsers + " номеров";
@@ -106,18 +106,18 @@ namespace Multiconfig {
                     string phone = null;
                     int id = 0;
                     int idlength = 0;
-                    if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Users, (byte)(i % 256), (byte)(i / 256), 1)) != null) {
+                    if ((data = dev.GetParameter(IproDevice.ParameterGroup.Users, (byte)(i % 256), (byte)(i / 256), 1)) != null) {
                         phone = Encoding.GetEncoding(1251).GetString(data, 3, data.Length - 3);
                         id = BitConverter.ToUInt16(data, 0);
                         idlength = data[2];
                     } else {
-                        if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Users, (byte)(i % 256), (byte)(i / 256), 11)) != null) {
+                        if ((data = dev.GetParameter(IproDevice.ParameterGroup.Users, (byte)(i % 256), (byte)(i / 256), 11)) != null) {
                             phone = Encoding.GetEncoding(1251).GetString(data);
                         }
-                        if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Users, (byte)(i % 256), (byte)(i / 256), 10)) != null) {
+                        if ((data = dev.GetParameter(IproDevice.ParameterGroup.Users, (byte)(i % 256), (byte)(i / 256), 10)) != null) {
                             id = BitConverter.ToUInt16(data, 0);
                         }
-                        if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Users, (byte)(i % 256), (byte)(i / 256), 14)) != null) {
+                        if ((data = dev.GetParameter(IproDevice.ParameterGroup.Users, (byte)(i % 256), (byte)(i / 256), 14)) != null) {
                             idlength = data[0];
                         }
                     }
@@ -135,33 +135,33 @@ namespace Multiconfig {
             return result;
         }
 
-        public bool Write(GarsavikDevice dev) {
+        public bool Write(IproDevice dev) {
             byte[] data;
             List<byte> bytes;
             bool result = true;
             try {
-                if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Users, 0, 0, 2)) != null) {
+                if ((data = dev.GetParameter(IproDevice.ParameterGroup.Users, 0, 0, 2)) != null) {
                     totalUsers = BitConverter.ToUInt16(data, 0);
                     progressBar1.Value = 0;
                     progressBar1.Maximum = totalUsers;
                 }
                 bytes = new List<byte>{(byte)comboBoxAccess.SelectedIndex, (byte)comboBoxSaving.SelectedIndex};
-                if (!dev.SetParameter(GarsavikDevice.ParameterGroup.Users, 0, 0, 4, bytes.ToArray())) {
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Users, 0, 0, 12, new byte[] { bytes[0] });
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Users, 0, 0, 13, new byte[] { bytes[1] });
+                if (!dev.SetParameter(IproDevice.ParameterGroup.Users, 0, 0, 4, bytes.ToArray())) {
+                    dev.SetParameter(IproDevice.ParameterGroup.Users, 0, 0, 12, new byte[] { bytes[0] });
+                    dev.SetParameter(IproDevice.ParameterGroup.Users, 0, 0, 13, new byte[] { bytes[1] });
                 }
 
                 for (int i = 1; i <= 5; i++) {
                     bytes = new List<byte>();
                     bytes.AddRange(Encoding.GetEncoding(1251).GetBytes(groupBoxAdmin.Controls["textBoxAdmin" + i.ToString()].Text.Trim().Replace("+", "")));
                     bytes.Add((byte)0);
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Users, 0, i, 0, bytes.ToArray());
-                    if (dev.ProtocolVersion == GarsavikDevice.ProtocolType.v3) {
-                        dev.SetParameter(GarsavikDevice.ParameterGroup.Users, 0, i, 3, new byte[1]);
+                    dev.SetParameter(IproDevice.ParameterGroup.Users, 0, i, 0, bytes.ToArray());
+                    if (dev.ProtocolVersion == IproDevice.ProtocolType.v3) {
+                        dev.SetParameter(IproDevice.ParameterGroup.Users, 0, i, 3, new byte[1]);
                     }
                 }
-                if (dev.ProtocolVersion == GarsavikDevice.ProtocolType.v3) {
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Users, 0, 0, 15, 1, new byte[1], 7000);
+                if (dev.ProtocolVersion == IproDevice.ProtocolType.v3) {
+                    dev.SetParameter(IproDevice.ParameterGroup.Users, 0, 0, 15, 1, new byte[1], 7000);
                 }
 
                 for (int i = 0; i < totalUsers; i++) {
@@ -180,12 +180,12 @@ namespace Multiconfig {
                     bytes.AddRange(Encoding.GetEncoding(1251).GetBytes(phone.Trim().Replace("+", "")));
                     bytes.Add((byte)0);
 
-                    if (!dev.SetParameter(GarsavikDevice.ParameterGroup.Users, (byte)(i % 256), (byte)(i / 256), 1, bytes.ToArray())) {
+                    if (!dev.SetParameter(IproDevice.ParameterGroup.Users, (byte)(i % 256), (byte)(i / 256), 1, bytes.ToArray())) {
                         if (i < dataGridView1.Rows.Count) {
-                            dev.SetParameter(GarsavikDevice.ParameterGroup.Users, (byte)(i % 256), (byte)(i / 256), 10, new byte[] { bytes[0], bytes[1] });
-                            dev.SetParameter(GarsavikDevice.ParameterGroup.Users, (byte)(i % 256), (byte)(i / 256), 14, new byte[] { bytes[2] });
+                            dev.SetParameter(IproDevice.ParameterGroup.Users, (byte)(i % 256), (byte)(i / 256), 10, new byte[] { bytes[0], bytes[1] });
+                            dev.SetParameter(IproDevice.ParameterGroup.Users, (byte)(i % 256), (byte)(i / 256), 14, new byte[] { bytes[2] });
                             bytes.RemoveRange(0, 3);
-                            dev.SetParameter(GarsavikDevice.ParameterGroup.Users, (byte)(i % 256), (byte)(i / 256), 11, bytes.ToArray());
+                            dev.SetParameter(IproDevice.ParameterGroup.Users, (byte)(i % 256), (byte)(i / 256), 11, bytes.ToArray());
                         }
                     }
                 }
@@ -221,7 +221,7 @@ namespace Multiconfig {
                 phone = (phone == null) ? "" : phone;
                 String id = (String)dataGridView1.Rows[i].Cells[1].Value;
                 id = (id == null) ? "" : id;
-                if (phone != "" && id != "") {
+                if (phone != "") {
                     writer.WriteStartElement("section");
                     writer.WriteAttributeString("name", null, "user-" + (i + 1).ToString());
                     xml.WriteParam(writer, "param", "phone", phone);

@@ -87,7 +87,7 @@ namespace Multiconfig {
                     labelRssi.Text = "нет информации";
                 for (int i = 1; i <= 2; i++) {//Читаем для SIM1 и SIM2
                     if ((b = dev.GetParameter(IproDevice.ParameterGroup.Gsm, 0, i, 0)) != null) {
-                        ((ComboBox)Controls["groupBoxSim" + (i).ToString()].Controls["comboBoxOperator" + (i).ToString()]).SelectedIndex = b[i];
+                        ((ComboBox)Controls["groupBoxSim" + (i).ToString()].Controls["comboBoxOperator" + (i).ToString()]).SelectedIndex = b[0];
                     }
                     if ((b = dev.GetParameter(IproDevice.ParameterGroup.Gsm, 0, i, 1)) != null) {
                         string s = Encoding.GetEncoding(1251).GetString(b);

@@ -115,10 +115,6 @@ namespace Multiconfig
             numericUpDownTime4.Value = 1;
 
             radioButton1.Checked = true;
-            radioButton2.Checked = true;
-            radioButton3.Checked = true;
-            radioButton4.Checked = true;
-            radioButton5.Checked = true;
 
             for (int i = 1; i <= SENSOR_COUNT; i++)
             {

@@ -16,9 +16,9 @@ namespace Multiconfig
         public string strRead { get { return "";} }
         private string strXml { get { return ""; }}
 
-        private GarsavikDevice dev;
+        private IproDevice dev;
 
-        public UserControlLogger(GarsavikDevice dev)
+        public UserControlLogger(IproDevice dev)
         {
             InitializeComponent();
             this.Dock = DockStyle.Fill;
@@ -53,7 +53,7 @@ namespace Multiconfig
 
         }
 
-        public bool Delete(GarsavikDevice dev)
+        public bool Delete(IproDevice dev)
         {
             bool b = true;
             Clear();
@@ -63,7 +63,7 @@ namespace Multiconfig
                 dev.Open();
                 List<Byte> toSend = new List<Byte>();
 
-                if (!dev.SetParameter(GarsavikDevice.ParameterGroup.Logger, 0, 0, 2, 1, toSend.ToArray(), 15000))
+                if (!dev.SetParameter(IproDevice.ParameterGroup.Logger, 0, 0, 2, 1, toSend.ToArray(), 15000))
                 {
                     b = false;
                 }
@@ -88,7 +88,7 @@ namespace Multiconfig
             return b;
         }
 
-        public bool ReadLog(GarsavikDevice dev)
+        public bool ReadLog(IproDevice dev)
         {
             int timeDiff = 0;
             byte[] bytes;
@@ -116,12 +116,12 @@ namespace Multiconfig
                 dataGridView1.Columns.Add("ColumnServer", "Сервер");
                 dataGridView1.Columns.Add("ColumnSequrity", "ЧОП");
 
-                if ((bytes = dev.GetParameter(GarsavikDevice.ParameterGroup.Logger, 0, 0, 0)) != null)
+                if ((bytes = dev.GetParameter(IproDevice.ParameterGroup.Logger, 0, 0, 0)) != null)
                 {
                     eventCount = BitConverter.ToInt32(bytes, 0);
                 }
 
-                if ((bytes = dev.GetParameter(GarsavikDevice.ParameterGroup.Service, 0, 0, 14)) != null)
+                if ((bytes = dev.GetParameter(IproDevice.ParameterGroup.Service, 0, 0, 14)) != null)
                 {
                     timeDiff = 900 * (sbyte)bytes[0];
                 }
@@ -133,7 +133,7 @@ namespace Multiconfig
                     toSend = new List<Byte>();
                     toSend.AddRange(BitConverter.GetBytes(index));
 
-                    if ((bytes = dev.GetParameter(GarsavikDevice.ParameterGroup.Logger, 0, 0, 1, toSend.ToArray())) != null)
+                    if ((bytes = dev.GetParameter(IproDevice.ParameterGroup.Logger, 0, 0, 1, toSend.ToArray())) != null)
                     {
                         uint Num = BitConverter.ToUInt32(bytes, 4);
                         DateTime tmp = new DateTime(1970, 1, 1, 0, 0, 0);
@@ -361,12 +361,12 @@ namespace Multiconfig
             return ret;
         }
 
-        public bool Read(GarsavikDevice dev)
+        public bool Read(IproDevice dev)
         {
             return true;
         }
 
-        public bool Write(GarsavikDevice dev)
+        public bool Write(IproDevice dev)
         {
             return true;
         }

@@ -66,7 +66,7 @@ namespace Multiconfig
         /// Чтение параметров климат-регулятора
         /// </summary>
         /// <param name="dev">ссылка на структуру устройства</param>
-        public bool Read(GarsavikDevice dev)
+        public bool Read(IproDevice dev)
         {
             byte[] data;
             bool res = true;
@@ -76,30 +76,30 @@ namespace Multiconfig
             {
                 bool R1enabled = false;
  
-                if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, 0)) != null)
+                if ((data = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, 1, 0)) != null)
                     R1enabled = data[0] == 0 ? false : true; ;
-                if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, 2)) != null)
+                if ((data = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, 1, 2)) != null)
                     checkBoxEn.Checked = data[0] == 0 ? false : R1enabled;
-                if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, 4)) != null)
+                if ((data = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, 1, 4)) != null)
                 {
                     if (data[0] <= 2)
                         comboBoxSnsMain.SelectedIndex = data[0];
                 }
-                if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, 5)) != null)
+                if ((data = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, 1, 5)) != null)
                     comboBoxSnsOutdoor.SelectedIndex = data[0];
-                if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, 6)) != null)
+                if ((data = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, 1, 6)) != null)
                     comboBoxSnsWater.SelectedIndex = data[0];
-                if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, 9)) != null)
+                if ((data = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, 1, 9)) != null)
                     numericUpDownValue.Value = (decimal)BitConverter.ToSingle(data, 0);
-                if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, 16)) != null)
+                if ((data = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, 1, 16)) != null)
                     numericUpDownHist.Value = (decimal)BitConverter.ToSingle(data, 0);
-                if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, 13)) != null)
+                if ((data = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, 1, 13)) != null)
                     comboBoxPumpTime.SelectedIndex = data[0];
 
-                if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, 12)) != null)
+                if ((data = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, 1, 12)) != null)
                     checkBoxPumpControl.Checked = (data[0] == 0 && data[1] == dev.OutWrCount && data[2] == 0) ? true : false;
                 else
-                    checkBoxPumpControl.Checked = ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, 24)) != null && data[0] == dev.OutWrCount && (data = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, 25)) != null && data[0] == 0) ? true : false;
+                    checkBoxPumpControl.Checked = ((data = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, 1, 24)) != null && data[0] == dev.OutWrCount && (data = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, 1, 25)) != null && data[0] == 0) ? true : false;
 
             }
             catch (Exception ex)
@@ -114,7 +114,7 @@ namespace Multiconfig
         /// Запись параметров климат-регулятора
         /// </summary>
         /// <param name="dev">ссылка на структуру устройства</param>
-        public bool Write(GarsavikDevice dev)
+        public bool Write(IproDevice dev)
         {
             List<byte> lst;
             bool res = true;
@@ -124,67 +124,68 @@ namespace Multiconfig
                 if (checkBoxEn.Checked)
                 {
                     lst = new List<byte>() { 1 };
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, 0, lst.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, 1, 0, lst.ToArray());
 
                     lst = new List<byte>() { 1 };
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, 2, lst.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, 1, 2, lst.ToArray());
 
                     lst = new List<byte>() { 0, 1, 0 };
-                    if (!dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, 3, lst.ToArray()))
+                    if (!dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, 1, 3, lst.ToArray()))
                     {
-                        dev.SetParameter(GarsavikDevice.ParameterGroup.TiEth, 0, 1, 20, new byte[] { 1 });
-                        dev.SetParameter(GarsavikDevice.ParameterGroup.TiEth, 0, 1, 21, new byte[] { 0 });
+                        dev.SetParameter(IproDevice.ParameterGroup.TiEth, 0, 1, 20, new byte[] { 1 });
+                        dev.SetParameter(IproDevice.ParameterGroup.TiEth, 0, 1, 21, new byte[] { 0 });
                     }
 
                     lst = new List<byte>() { 0 };
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, 1, lst.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, 1, 1, lst.ToArray());
 
                     lst = new List<byte> { (byte)comboBoxSnsMain.SelectedIndex };
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, 4, lst.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, 1, 4, lst.ToArray());
                     lst = new List<byte> { (byte)comboBoxSnsOutdoor.SelectedIndex };
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, 5, lst.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, 1, 5, lst.ToArray());
                     lst = new List<byte> { (byte)comboBoxSnsWater.SelectedIndex };
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, 6, lst.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, 1, 6, lst.ToArray());
 
-                    if (dev.ProtocolVersion == GarsavikDevice.ProtocolType.v3)
+                    if (dev.ProtocolVersion == IproDevice.ProtocolType.v3)
                     {
                         lst = new List<byte>(BitConverter.GetBytes(999f));
-                        dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, 11, lst.ToArray());
+                        dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, 1, 11, lst.ToArray());
                     }
 
-                    lst = new List<byte>() { 0, 0, 0 };
-                    if (!dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, 12, lst.ToArray()))
+                    byte pump = (byte)(checkBoxPumpControl.Checked ? dev.OutWrCount : 0);
+                    lst = new List<byte>() { 0, pump, 0 };
+                    if (!dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, 1, 12, lst.ToArray()))
                     {
-                        dev.SetParameter(GarsavikDevice.ParameterGroup.TiEth, 0, 1, 24, new byte[] { 0 });
-                        dev.SetParameter(GarsavikDevice.ParameterGroup.TiEth, 0, 1, 25, new byte[] { 0 });
+                        dev.SetParameter(IproDevice.ParameterGroup.TiEth, 0, 1, 24, new byte[] { pump });
+                        dev.SetParameter(IproDevice.ParameterGroup.TiEth, 0, 1, 25, new byte[] { 0 });
                     }
                 }
                 else
                 {
                     lst = new List<byte>() { 0 };
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, 0, lst.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, 1, 0, lst.ToArray());
 
                     lst = new List<byte>() { 0, 0, 0 };
-                    if (!dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, 3, lst.ToArray()))
+                    if (!dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, 1, 3, lst.ToArray()))
                     {
-                        dev.SetParameter(GarsavikDevice.ParameterGroup.TiEth, 0, 1, 20, new byte[] { 0 });
-                        dev.SetParameter(GarsavikDevice.ParameterGroup.TiEth, 0, 1, 21, new byte[] { 0 });
+                        dev.SetParameter(IproDevice.ParameterGroup.TiEth, 0, 1, 20, new byte[] { 0 });
+                        dev.SetParameter(IproDevice.ParameterGroup.TiEth, 0, 1, 21, new byte[] { 0 });
                     }
 
                     lst = new List<byte>() { 0, 0, 0 };
-                    if (!dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, 12, lst.ToArray()))
+                    if (!dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, 1, 12, lst.ToArray()))
                     {
-                        dev.SetParameter(GarsavikDevice.ParameterGroup.TiEth, 0, 1, 24, new byte[] { 0 });
-                        dev.SetParameter(GarsavikDevice.ParameterGroup.TiEth, 0, 1, 25, new byte[] { 0 });
+                        dev.SetParameter(IproDevice.ParameterGroup.TiEth, 0, 1, 24, new byte[] { 0 });
+                        dev.SetParameter(IproDevice.ParameterGroup.TiEth, 0, 1, 25, new byte[] { 0 });
                     }
                 }
 
                 lst = new List<byte>(BitConverter.GetBytes((float)numericUpDownValue.Value));
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, 9, lst.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, 1, 9, lst.ToArray());
                 lst = new List<byte>(BitConverter.GetBytes((float)numericUpDownHist.Value));
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, 16, lst.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, 1, 16, lst.ToArray());
                 lst = new List<byte> { (byte)comboBoxPumpTime.SelectedIndex };
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, 13, lst.ToArray()); // задержка насоса после отключения
+                dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, 1, 13, lst.ToArray()); // задержка насоса после отключения
             }
             catch (Exception ex)
             {

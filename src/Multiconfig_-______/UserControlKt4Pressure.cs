@@ -103,7 +103,7 @@ namespace Multiconfig
         {
         }
 
-        public bool Read(GarsavikDevice dev)
+        public bool Read(IproDevice dev)
         {
             byte[] value;
 
@@ -116,7 +116,7 @@ namespace Multiconfig
                 //климаты
                 for (int i = 1; i < comboBoxClimatId.Items.Count; i++)
                 {
-                    if ((value = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, i, 17)) != null) //Номер выхода
+                    if ((value = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, i, 17)) != null) //Номер выхода
                     {
                         if (value[0] == 1)
                         {
@@ -125,20 +125,20 @@ namespace Multiconfig
                     }
                 }
 
-                if ((value = dev.GetParameter(GarsavikDevice.ParameterGroup.Pressure, 0, 1, 0)) != null) //Включено
+                if ((value = dev.GetParameter(IproDevice.ParameterGroup.Pressure, 0, 1, 0)) != null) //Включено
                 {
                     checkBoxPressureEn.Checked = !(value[0] == 0);
                     checkBoxBlockClimat.Checked = value[0] == 2;
                 }
-                if ((value = dev.GetParameter(GarsavikDevice.ParameterGroup.Pressure, 0, 1, 1)) != null) //Модель
+                if ((value = dev.GetParameter(IproDevice.ParameterGroup.Pressure, 0, 1, 1)) != null) //Модель
                 {
                     comboBoxPressModel.SelectedIndex = value[0];
                 }
-                if ((value = dev.GetParameter(GarsavikDevice.ParameterGroup.Pressure, 0, 1, 3)) != null) //Нижний порог
+                if ((value = dev.GetParameter(IproDevice.ParameterGroup.Pressure, 0, 1, 3)) != null) //Нижний порог
                 {
                     numericUpDownPressureBottom.Value = Convert.ToDecimal(BitConverter.ToSingle(value, 0));
                 }
-                if ((value = dev.GetParameter(GarsavikDevice.ParameterGroup.Pressure, 0, 1, 4)) != null) //Верхний порог
+                if ((value = dev.GetParameter(IproDevice.ParameterGroup.Pressure, 0, 1, 4)) != null) //Верхний порог
                 {
                     numericUpDownPressureTop.Value = Convert.ToDecimal(BitConverter.ToSingle(value, 0));
                 }
@@ -151,7 +151,7 @@ namespace Multiconfig
 
             return Return;
         }
-        public bool Write(GarsavikDevice dev)
+        public bool Write(IproDevice dev)
         {
             byte[] value;
 
@@ -163,24 +163,24 @@ namespace Multiconfig
                 {
                     if (i == comboBoxClimatId.SelectedIndex)
                     {
-                        dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, i, 17, new byte[] { (byte)(checkBoxPressureEn.Checked ? 1 : 0) });
+                        dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, i, 17, new byte[] { (byte)(checkBoxPressureEn.Checked ? 1 : 0) });
                     }
                     else
                     {
-                        if ((value = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, i, 17)) != null) //Номер выхода
+                        if ((value = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, i, 17)) != null) //Номер выхода
                         {
                             if (value[0] == 1)
                             {
-                                dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, i, 17, new byte[] { 0 });
+                                dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, i, 17, new byte[] { 0 });
                             }
                         }
                     }
                 }
 
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Pressure, 0, 1, 0, new byte[] { (byte)(checkBoxPressureEn.Checked ? (checkBoxBlockClimat.Checked ? 2 : 1) : 0) });
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Pressure, 0, 1, 1, new byte[] { (byte)comboBoxPressModel.SelectedIndex });
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Pressure, 0, 1, 3, BitConverter.GetBytes((float)numericUpDownPressureBottom.Value));
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Pressure, 0, 1, 4, BitConverter.GetBytes((float)numericUpDownPressureTop.Value));
+                dev.SetParameter(IproDevice.ParameterGroup.Pressure, 0, 1, 0, new byte[] { (byte)(checkBoxPressureEn.Checked ? (checkBoxBlockClimat.Checked ? 2 : 1) : 0) });
+                dev.SetParameter(IproDevice.ParameterGroup.Pressure, 0, 1, 1, new byte[] { (byte)comboBoxPressModel.SelectedIndex });
+                dev.SetParameter(IproDevice.ParameterGroup.Pressure, 0, 1, 3, BitConverter.GetBytes((float)numericUpDownPressureBottom.Value));
+                dev.SetParameter(IproDevice.ParameterGroup.Pressure, 0, 1, 4, BitConverter.GetBytes((float)numericUpDownPressureTop.Value));
             }
             catch (Exception e)
             {

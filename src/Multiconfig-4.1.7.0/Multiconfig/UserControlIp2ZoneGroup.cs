@@ -9,7 +9,7 @@ namespace Multiconfig
     {
         int id;
 
-        public UserControlIp2ZoneGroup(hdlc dev, int id)
+        public UserControlIp2ZoneGroup(IproDevice dev, int id)
         {
             InitializeComponent();
             Dock = DockStyle.Top;

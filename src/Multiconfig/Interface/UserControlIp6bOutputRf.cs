@@ -171,7 +171,7 @@ namespace Multiconfig
 							if (b[6+j] != 0)
 							{
 								Controls["panel" + i.ToString()].Controls["textBoxCode" + i.ToString()].Text = BitConverter.ToString(b, 6, b.Length - 6);
-								Globals.RfCodes.Remove(Controls["panel" + i.ToString()].Controls["textBoxCode" + i.ToString()].Text.Substring(0, 7));
+								Globals.RfCodes.Add(Controls["panel" + i.ToString()].Controls["textBoxCode" + i.ToString()].Text.Substring(0, 7));
 								break;
 							}
 						}						
@@ -252,7 +252,7 @@ namespace Multiconfig
 				Controls["panel" + i.ToString()].Controls["textBoxCode" + i.ToString()].Text = xml.ReadParam(node, "code");
 
 				if (Controls["panel" + i.ToString()].Controls["textBoxCode" + i.ToString()].Text.Length > 7)
-					Globals.RfCodes.Remove(Controls["panel" + i.ToString()].Controls["textBoxCode" + i.ToString()].Text.Substring(0, 7));
+					Globals.RfCodes.Add(Controls["panel" + i.ToString()].Controls["textBoxCode" + i.ToString()].Text.Substring(0, 7));
 			}
 		}
 

@@ -866,7 +866,7 @@ namespace Multiconfig
         {
         }
 
-        public bool Read(GarsavikDevice dev)
+        public bool Read(IproDevice dev)
 		{
 			byte[] data;
 			bool bRet = true;
@@ -936,7 +936,7 @@ namespace Multiconfig
 			return bRet;
 		}
 
-		public bool Write(GarsavikDevice dev)
+		public bool Write(IproDevice dev)
 		{
 			byte[] data;
 			List<byte> ba;

@@ -84,7 +84,7 @@ namespace Multiconfig
         {
         }
 
-        public bool Read(GarsavikDevice dev)
+        public bool Read(IproDevice dev)
         {
             byte[] retVal;
             bool result = true;
@@ -93,13 +93,13 @@ namespace Multiconfig
 
             try
             {
-                retVal = dev.GetParameter(GarsavikDevice.ParameterGroup.ThermWr, 0, id, 0);
+                retVal = dev.GetParameter(IproDevice.ParameterGroup.ThermWr, 0, id, 0);
                 if (retVal != null)
                 {
                     checkBoxActivate.Checked = (retVal[0] == 1) ? true : false;
                 }
 
-                retVal = dev.GetParameter(GarsavikDevice.ParameterGroup.ThermWr, 0, id, 1);
+                retVal = dev.GetParameter(IproDevice.ParameterGroup.ThermWr, 0, id, 1);
                 if (retVal != null)
                 {
                     checkBoxNotify1.Checked = ((retVal[0] & 0x01) == 1) ? true : false;
@@ -110,13 +110,13 @@ namespace Multiconfig
                     checkBoxNotify.Checked = (retVal[0] == 0x1F) ? true : false;
                 }
 
-                retVal = dev.GetParameter(GarsavikDevice.ParameterGroup.ThermWr, 0, id, 3);
+                retVal = dev.GetParameter(IproDevice.ParameterGroup.ThermWr, 0, id, 3);
                 if (retVal != null)
                 {
                     numericUpDownCriticalBottom.Value = Convert.ToDecimal(BitConverter.ToSingle(retVal, 0));
                 }
 
-                retVal = dev.GetParameter(GarsavikDevice.ParameterGroup.ThermWr, 0, id, 4);
+                retVal = dev.GetParameter(IproDevice.ParameterGroup.ThermWr, 0, id, 4);
                 if (retVal != null)
                 {
                     numericUpDownCriticalTop.Value = Convert.ToDecimal(BitConverter.ToSingle(retVal, 0));
@@ -124,7 +124,7 @@ namespace Multiconfig
 
                 if (checkBoxActivate.Checked == true)
                 {
-                    retVal = dev.GetParameter(GarsavikDevice.ParameterGroup.ThermWr, 0, id, 9);
+                    retVal = dev.GetParameter(IproDevice.ParameterGroup.ThermWr, 0, id, 9);
                     if (retVal != null)
                     {
                         float fValue = BitConverter.ToSingle(retVal, 0);
@@ -151,7 +151,7 @@ namespace Multiconfig
             return result;
         }
 
-        public bool Write(GarsavikDevice dev)
+        public bool Write(IproDevice dev)
         {
             List<byte> data;
             bool result = true;
@@ -160,7 +160,7 @@ namespace Multiconfig
             try
             {
                 data = new List<byte> { (byte)((checkBoxActivate.Checked == true) ? 1 : 0) };
-                dev.SetParameter(GarsavikDevice.ParameterGroup.ThermWr, 0, id, 0, data.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.ThermWr, 0, id, 0, data.ToArray());
 
                 current = checkBoxNotify1.Checked == true ? 1 : 0;
                 current |= checkBoxNotify2.Checked == true ? 2 : 0;
@@ -169,13 +169,13 @@ namespace Multiconfig
                 current |= checkBoxNotify5.Checked == true ? 16 : 0;
 
                 data = new List<byte> { (byte)(current) };
-                dev.SetParameter(GarsavikDevice.ParameterGroup.ThermWr, 0, id, 1, data.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.ThermWr, 0, id, 1, data.ToArray());
 
                 data = new List<byte>(BitConverter.GetBytes((float)numericUpDownCriticalBottom.Value));
-                dev.SetParameter(GarsavikDevice.ParameterGroup.ThermWr, 0, id, 3, data.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.ThermWr, 0, id, 3, data.ToArray());
 
                 data = new List<byte>(BitConverter.GetBytes((float)numericUpDownCriticalTop.Value));
-                dev.SetParameter(GarsavikDevice.ParameterGroup.ThermWr, 0, id, 4, data.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.ThermWr, 0, id, 4, data.ToArray());
             }
             catch (Exception ex)
             {

@@ -46,22 +46,22 @@ namespace Multiconfig
 
         public void SetBoardRevision(string rev) { /*не требуется для этого модуля*/ }
 
-        public bool Read(GarsavikDevice dev)
+        public bool Read(IproDevice dev)
         {
             byte[] data;
             bool ret = true;
             Clear();
             try
             {
-                if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, (byte)GarsavikDevice.Climat.Bind)) != null)
+                if ((data = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, 1, (byte)IproDevice.Climat.Bind)) != null)
                 {
-                    if (data[0] <= (byte)GarsavikDevice.binds.Wired2) comboBoxSnsMain.SelectedIndex = data[0];
+                    if (data[0] <= (byte)IproDevice.binds.Wired2) comboBoxSnsMain.SelectedIndex = data[0];
                 }
-                if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, (byte)GarsavikDevice.Climat.Value)) != null)
+                if ((data = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, 1, (byte)IproDevice.Climat.Value)) != null)
                 {  //value
                     numericUpDownValue.Value = Convert.ToDecimal(BitConverter.ToSingle(data, 0));
                 }
-                if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, (byte)GarsavikDevice.Climat.Histeresis)) != null)
+                if ((data = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, 1, (byte)IproDevice.Climat.Histeresis)) != null)
                 {  //histeresis
                     numericUpDownHist.Value = Convert.ToDecimal(BitConverter.ToSingle(data, 0));
                 }
@@ -74,20 +74,20 @@ namespace Multiconfig
             return ret;
         }
 
-        public bool Write(GarsavikDevice dev)
+        public bool Write(IproDevice dev)
         {
             List<byte> dataLst;
             bool ret = true;
             try
             {
                 dataLst = new List<byte>() { (byte)comboBoxSnsMain.SelectedIndex };
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, (byte)GarsavikDevice.Climat.Bind, dataLst.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, 1, (byte)IproDevice.Climat.Bind, dataLst.ToArray());
                 dataLst = new List<byte>();
                 dataLst.AddRange(BitConverter.GetBytes(Convert.ToSingle(numericUpDownValue.Value)));
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, (byte)GarsavikDevice.Climat.Value, dataLst.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, 1, (byte)IproDevice.Climat.Value, dataLst.ToArray());
                 dataLst = new List<byte>();
                 dataLst.AddRange(BitConverter.GetBytes(Convert.ToSingle(numericUpDownHist.Value)));
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, 1, (byte)GarsavikDevice.Climat.Histeresis, dataLst.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, 1, (byte)IproDevice.Climat.Histeresis, dataLst.ToArray());
             }
             catch (Exception err)
             {

@@ -39,18 +39,18 @@ namespace Multiconfig
 
         public void SetBoardRevision(string rev) { /*не требуется для этого модуля*/ }
 
-        public bool Read(GarsavikDevice dev)
+        public bool Read(IproDevice dev)
         {
             byte[] data;
             bool ret = true;
             Clear();
             try
             {
-                if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, (byte)GarsavikDevice.Common.NotifyPwr)) != null)  //"Notify power loss 0/1"
+                if ((data = dev.GetParameter(IproDevice.ParameterGroup.Common, 0, 0, (byte)IproDevice.Common.NotifyPwr)) != null)  //"Notify power loss 0/1"
                 {
                     checkBoxNotifyPwr.Checked = (data[0] != 0);
                 }
-                if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, (byte)GarsavikDevice.Common.NotifyFail)) != null)  //"SmsFail"
+                if ((data = dev.GetParameter(IproDevice.ParameterGroup.Common, 0, 0, (byte)IproDevice.Common.NotifyFail)) != null)  //"SmsFail"
                 {
                     checkBoxNotifyFail.Checked = (data[0] != 0);
                 }
@@ -63,17 +63,17 @@ namespace Multiconfig
             return ret;
         }
 
-        public bool Write(GarsavikDevice dev)
+        public bool Write(IproDevice dev)
         {
             List<byte> dataLst;
             bool ret = true;
             try
             {   //smsPower 0/1
                 dataLst = new List<byte>() { (byte)(checkBoxNotifyPwr.Checked ? 1 : 0) };
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, (byte)GarsavikDevice.Common.NotifyPwr, dataLst.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Common, 0, 0, (byte)IproDevice.Common.NotifyPwr, dataLst.ToArray());
                 //smsError 0/1
                 dataLst = new List<byte>() { (byte)(checkBoxNotifyFail.Checked ? 1 : 0) };
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, (byte)GarsavikDevice.Common.NotifyFail, dataLst.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Common, 0, 0, (byte)IproDevice.Common.NotifyFail, dataLst.ToArray());
             }
             catch (Exception err)
             {

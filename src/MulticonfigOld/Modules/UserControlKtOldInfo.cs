@@ -12,9 +12,9 @@ namespace Multiconfig
         public string strWrite { get { return ""; } }
         public string strRead { get { return "Считывание информации об устройстве"; } }
         private string strXml { get { return ""; } }
-        private GarsavikDevice dev;
+        private IproDevice dev;
 
-        public UserControlKtOldInfo(GarsavikDevice dev)
+        public UserControlKtOldInfo(IproDevice dev)
         {
             InitializeComponent();
             Clear();
@@ -33,28 +33,28 @@ namespace Multiconfig
 
         public void SetBoardRevision(string rev) { /*не требуется для этого модуля*/ }
 
-        public bool Read(GarsavikDevice dev)
+        public bool Read(IproDevice dev)
         {
             byte[] data;
             bool ret = true;
             Clear();
             try
             {
-                if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Service, 0, 0, (byte)GarsavikDevice.Service.DeviceType)) != null)
+                if ((data = dev.GetParameter(IproDevice.ParameterGroup.Service, 0, 0, (byte)IproDevice.Service.DeviceType)) != null)
                 {
                     textBoxDeviceType.Text = dev.GetDeviceName(BitConverter.ToUInt16(data, 0));
                 }
-                if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Service, 0, 0, (byte)GarsavikDevice.Service.HwVersion)) != null)
+                if ((data = dev.GetParameter(IproDevice.ParameterGroup.Service, 0, 0, (byte)IproDevice.Service.HwVersion)) != null)
                 {
                     string str = System.Text.Encoding.GetEncoding(1251).GetString(data);
                     textBoxHw.Text = str.Substring(0, str.IndexOf('\0'));
                 }
-                if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Service, 0, 0, (byte)GarsavikDevice.Service.FwVersion)) != null)
+                if ((data = dev.GetParameter(IproDevice.ParameterGroup.Service, 0, 0, (byte)IproDevice.Service.FwVersion)) != null)
                 {
                     string str = System.Text.Encoding.GetEncoding(1251).GetString(data);
                     textBoxFw.Text = str.Substring(0, str.IndexOf('\0'));
                 }
-                if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Gsm, 0, 0, (byte)GarsavikDevice.Gsm.Rssi)) != null)
+                if ((data = dev.GetParameter(IproDevice.ParameterGroup.Gsm, 0, 0, (byte)IproDevice.Gsm.Rssi)) != null)
                 {
                     labelRssi.Text = data[0].ToString() + "%";
                 }
@@ -68,7 +68,7 @@ namespace Multiconfig
             return ret;
         }
 
-        public bool Write(GarsavikDevice dev) { /*not required*/ return true; }
+        public bool Write(IproDevice dev) { /*not required*/ return true; }
 
         public void GetXml(XmlTextWriter writer) { /*not required*/ }
 
@@ -94,7 +94,7 @@ namespace Multiconfig
                     try
                     {
                         dev.Open();
-                        if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Gsm, 0, 0, (byte)GarsavikDevice.Gsm.Rssi)) != null)
+                        if ((data = dev.GetParameter(IproDevice.ParameterGroup.Gsm, 0, 0, (byte)IproDevice.Gsm.Rssi)) != null)
                         {
                             labelRssi.Text = data[0].ToString() + "%";
                         }

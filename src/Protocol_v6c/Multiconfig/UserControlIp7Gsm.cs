@@ -9,7 +9,7 @@ namespace Multiconfig
 {
     public class UserControlIp7Gsm : UserControl, InterfaceModule
     {
-        private GarsavikDevice dev = null;
+        private IproDevice dev = null;
         private Button buttonRssi;
         private NumericUpDown numericUpDownSpeaker;
         private NumericUpDown numericUpDownMic;
@@ -74,7 +74,7 @@ namespace Multiconfig
             }
         }
         
-        public UserControlIp7Gsm(GarsavikDevice dev)
+        public UserControlIp7Gsm(IproDevice dev)
         {
             InitializeComponent();
             
@@ -126,7 +126,7 @@ namespace Multiconfig
         {
         }
 
-        public bool Read(GarsavikDevice dev)
+        public bool Read(IproDevice dev)
         {
             byte[] data;
             bool b = true;
@@ -134,15 +134,15 @@ namespace Multiconfig
             Clear();
             try
             {
-                if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Gsm, 0, 0, 0)) != null)
+                if ((data = dev.GetParameter(IproDevice.ParameterGroup.Gsm, 0, 0, 0)) != null)
                 {
                     numericUpDownMic.Value = data[0];
                 }
-                if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Gsm, 0, 0, 1)) != null)
+                if ((data = dev.GetParameter(IproDevice.ParameterGroup.Gsm, 0, 0, 1)) != null)
                 {
                     numericUpDownSpeaker.Value = data[0];
                 }
-                if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Gsm, 0, 0, 2)) != null)
+                if ((data = dev.GetParameter(IproDevice.ParameterGroup.Gsm, 0, 0, 2)) != null)
                 {
                     labelRssi.Text = data[0].ToString() + "%";
                 }
@@ -150,37 +150,37 @@ namespace Multiconfig
                 
                 for (int i = 1; i <= 2; i++)
                 {
-                    if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Gsm, 0, i, 0)) != null)
+                    if ((data = dev.GetParameter(IproDevice.ParameterGroup.Gsm, 0, i, 0)) != null)
                     {
                         ((ComboBox)this.Controls["groupBoxSim" + i].Controls["comboBoxOperator" + i]).SelectedIndex = data[0];
                     }
                     string str;
-                    if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Gsm, 0, i, 1)) != null)
+                    if ((data = dev.GetParameter(IproDevice.ParameterGroup.Gsm, 0, i, 1)) != null)
                     {
                         str = Encoding.GetEncoding(1251).GetString(data);
                         this.Controls["groupBoxSim" + i].Controls["groupBoxApn" + i].Controls["textBoxPhone" + i].Text = str.Substring(0, str.IndexOf('\0'));
                     }
-                    if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Gsm, 0, i, 2)) != null)
+                    if ((data = dev.GetParameter(IproDevice.ParameterGroup.Gsm, 0, i, 2)) != null)
                     {
                         str = Encoding.GetEncoding(1251).GetString(data);
                         this.Controls["groupBoxSim" + i].Controls["groupBoxApn" + i].Controls["textBoxApn" + i].Text = str.Substring(0, str.IndexOf('\0'));
                     }
-                    if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Gsm, 0, i, 3)) != null)
+                    if ((data = dev.GetParameter(IproDevice.ParameterGroup.Gsm, 0, i, 3)) != null)
                     {
                         str = Encoding.GetEncoding(1251).GetString(data);
                         this.Controls["groupBoxSim" + i].Controls["groupBoxApn" + i].Controls["textBoxUser" + i].Text = str.Substring(0, str.IndexOf('\0'));
                     }
-                    if (((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Gsm, 0, i, 4)) != null) && data != null)
+                    if (((data = dev.GetParameter(IproDevice.ParameterGroup.Gsm, 0, i, 4)) != null) && data != null)
                     {
                         str = Encoding.GetEncoding(1251).GetString(data);
                         this.Controls["groupBoxSim" + i].Controls["groupBoxApn" + i].Controls["textBoxPass" + i].Text = str.Substring(0, str.IndexOf('\0'));
                     }
-                    if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Gsm, 0, i, 5)) != null)
+                    if ((data = dev.GetParameter(IproDevice.ParameterGroup.Gsm, 0, i, 5)) != null)
                     {
                         str = Encoding.GetEncoding(1251).GetString(data);
                         this.Controls["groupBoxSim" + i].Controls["textBoxBalance" + i].Text = str.Substring(0, str.IndexOf('\0'));
                     }
-                    if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Gsm, 0, i, 10)) != null)
+                    if ((data = dev.GetParameter(IproDevice.ParameterGroup.Gsm, 0, i, 10)) != null)
                     {
                         str = Encoding.GetEncoding(1251).GetString(data);
                         this.Controls["groupBoxSim" + i].Controls["textBoxMyphone" + i].Text = str.Substring(0, str.IndexOf('\0'));
@@ -196,7 +196,7 @@ namespace Multiconfig
             return b;
         }
 
-        public bool Write(GarsavikDevice dev)
+        public bool Write(IproDevice dev)
         {
             List<byte> data;
             int v;
@@ -205,45 +205,45 @@ namespace Multiconfig
             try
             {
                 v = (int)numericUpDownMic.Value;
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Gsm, 0, 0, 0, new byte[1] { (byte)v });
+                dev.SetParameter(IproDevice.ParameterGroup.Gsm, 0, 0, 0, new byte[1] { (byte)v });
 
                 v = (int)numericUpDownSpeaker.Value;
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Gsm, 0, 0, 1, new byte[1] { (byte)v });
+                dev.SetParameter(IproDevice.ParameterGroup.Gsm, 0, 0, 1, new byte[1] { (byte)v });
 
                 for (int i = 1; i <= 2; i++)
                 {
                     v = ((ComboBox)this.Controls["groupBoxSim" + i].Controls["comboBoxOperator" + i]).SelectedIndex;
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Gsm, 0, i, 0, new byte[1] { (byte)v });
+                    dev.SetParameter(IproDevice.ParameterGroup.Gsm, 0, i, 0, new byte[1] { (byte)v });
 
                     data = new List<byte>();
                     data.AddRange(Encoding.GetEncoding(1251).GetBytes(this.Controls["groupBoxSim" + i].Controls["groupBoxApn" + i].Controls["textBoxPhone" + i].Text.Trim()));
                     data.Add(0);
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Gsm, 0, i, 1, data.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.Gsm, 0, i, 1, data.ToArray());
 
                     data = new List<byte>();
                     data.AddRange(Encoding.GetEncoding(1251).GetBytes(this.Controls["groupBoxSim" + i].Controls["groupBoxApn" + i].Controls["textBoxApn" + i].Text.Trim()));
                     data.Add(0);
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Gsm, 0, i, 2, data.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.Gsm, 0, i, 2, data.ToArray());
 
                     data = new List<byte>();
                     data.AddRange(Encoding.GetEncoding(1251).GetBytes(this.Controls["groupBoxSim" + i].Controls["groupBoxApn" + i].Controls["textBoxUser" + i].Text.Trim()));
                     data.Add(0);
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Gsm, 0, i, 3, data.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.Gsm, 0, i, 3, data.ToArray());
 
                     data = new List<byte>();
                     data.AddRange(Encoding.GetEncoding(1251).GetBytes(this.Controls["groupBoxSim" + i].Controls["groupBoxApn" + i].Controls["textBoxPass" + i].Text.Trim()));
                     data.Add(0);
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Gsm, 0, i, 4, data.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.Gsm, 0, i, 4, data.ToArray());
 
                     data = new List<byte>();
                     data.AddRange(Encoding.GetEncoding(1251).GetBytes(this.Controls["groupBoxSim" + i].Controls["textBoxBalance" + i].Text.Trim()));
                     data.Add(0);
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Gsm, 0, i, 5, data.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.Gsm, 0, i, 5, data.ToArray());
 
                     data = new List<byte>();
                     data.AddRange(Encoding.GetEncoding(1251).GetBytes(this.Controls["groupBoxSim" + i].Controls["textBoxMyPhone" + i].Text.Trim()));
                     data.Add(0);
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Gsm, 0, i, 10, data.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.Gsm, 0, i, 10, data.ToArray());
                 }
             }
             catch(Exception e)
@@ -464,7 +464,7 @@ namespace Multiconfig
                 {
                     byte[] data = null;
                     dev.Open();
-                    if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Gsm, 0, 0, 2)) != null)
+                    if ((data = dev.GetParameter(IproDevice.ParameterGroup.Gsm, 0, 0, 2)) != null)
                     {
                         labelRssi.Text = data[0].ToString() + "%";
                     }

@@ -215,7 +215,7 @@ namespace Multiconfig
 
         public void SetBoardRevision(string rev) { }
 
-        public bool Read(GarsavikDevice dev)
+        public bool Read(IproDevice dev)
         {
             byte[] param;
             decimal dec;
@@ -227,12 +227,12 @@ namespace Multiconfig
             
             try
             {
-                if ((param = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 0)) != null)
+                if ((param = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, id, 0)) != null)
                 {
                     comboBoxMode.SelectedIndex = param[0];
                 }
 
-                if ((param = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 3)) != null)
+                if ((param = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, id, 3)) != null)
                 {
                     t = (ClassOutputs.OutType)param[0];
                     d = param[1];
@@ -240,7 +240,7 @@ namespace Multiconfig
                 }
                 else
                 {
-                    if ((param = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 20)) != null)
+                    if ((param = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, id, 20)) != null)
                     {
                         if (param[0] == 0)
                         {
@@ -262,7 +262,7 @@ namespace Multiconfig
                             d = param[0] - (dev.OutWrCount + dev.OutRfCount);
                         }
                     }
-                    if ((param = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 21)) != null)
+                    if ((param = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, id, 21)) != null)
                     {
                         ch = param[0];
                     }
@@ -284,7 +284,7 @@ namespace Multiconfig
                 }
 
                 d = 0;
-                if ((param = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 18)) != null)
+                if ((param = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, id, 18)) != null)
                 {
                     t = (ClassOutputs.OutType)param[0];
                     d = param[1];
@@ -292,7 +292,7 @@ namespace Multiconfig
                 }
                 else
                 {
-                    if ((param = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 22)) != null)
+                    if ((param = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, id, 22)) != null)
                     {
                         if (param[0] == 0)
                         {
@@ -314,7 +314,7 @@ namespace Multiconfig
                             d = param[0] - (dev.OutWrCount + dev.OutRfCount);
                         }
                     }
-                    if ((param = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 23)) != null)
+                    if ((param = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, id, 23)) != null)
                     {
                         ch = param[0];
                     }
@@ -335,27 +335,27 @@ namespace Multiconfig
                         }
                 }
 
-                if ((param = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 4)) != null)
+                if ((param = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, id, 4)) != null)
                 {
                     comboBoxSnsMain.SelectedIndex = param[0];
                 }
 
-                if ((param = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 5)) != null)
+                if ((param = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, id, 5)) != null)
                 {
                     comboBoxSnsOutdoor.SelectedIndex = param[0];
                 }
 
-                if ((param = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 6)) != null)
+                if ((param = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, id, 6)) != null)
                 {
                     comboBoxSnsWater.SelectedIndex = param[0];
                 }
 
-                if ((param = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 9)) != null)
+                if ((param = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, id, 9)) != null)
                 {
                     numericUpDownValue.Value = (decimal)BitConverter.ToSingle(param, 0);
                 }
 
-                if ((param = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 16)) != null)
+                if ((param = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, id, 16)) != null)
                 {
                     decimal h = (decimal)BitConverter.ToSingle(param, 0);
                     if (h == 0)
@@ -370,7 +370,7 @@ namespace Multiconfig
 
                 }
 
-                if ((param = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 19)) != null)
+                if ((param = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, id, 19)) != null)
                 {
                     int v = (int)BitConverter.ToUInt16(param, 0);
                     if (v == 0)
@@ -385,7 +385,7 @@ namespace Multiconfig
                 }
 
                 d = 0;
-                if ((param = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 12)) != null)
+                if ((param = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, id, 12)) != null)
                 {
                     t = (ClassOutputs.OutType)param[0];
                     d = param[1];
@@ -393,7 +393,7 @@ namespace Multiconfig
                 }
                 else
                 {
-                    if ((param = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 24)) != null)
+                    if ((param = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, id, 24)) != null)
                     {
                         if (param[0] == 0)
                         {
@@ -415,7 +415,7 @@ namespace Multiconfig
                             d = param[0] - (dev.OutWrCount + dev.OutRfCount);
                         }
                     }
-                    if ((param = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 25)) != null)
+                    if ((param = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, id, 25)) != null)
                     {
                         ch = param[0];
                     }
@@ -437,19 +437,19 @@ namespace Multiconfig
                 }
 
 
-                if ((param = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 13)) != null)
+                if ((param = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, id, 13)) != null)
                 {
                     comboBoxPumpTime.SelectedIndex = param[0];
                 }
 
-                if ((param = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 14)) != null)
+                if ((param = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, id, 14)) != null)
                 {
                     checkBoxSchedule.Checked = param[0] != 0;
                 }
 
                 for (int j = 0; j < 24; ++j)
                 {
-                    byte[] par = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 15, 7, new byte[] { (byte)j });
+                    byte[] par = dev.GetParameter(IproDevice.ParameterGroup.Climat, 0, id, 15, 7, new byte[] { (byte)j });
                     if ((param = par) != null)
                     {
                         for (int i = 0; i < 7; ++i)
@@ -460,9 +460,9 @@ namespace Multiconfig
                     }
                 }
                 
-                if(dev.ProtocolVersion == GarsavikDevice.ProtocolType.v3) 
+                if(dev.ProtocolVersion == IproDevice.ProtocolType.v3) 
                     for(int i = 0; i < 7; ++i) {
-                        if((param = dev.GetParameter(GarsavikDevice.ParameterGroup.Climat, i, id, 32, 24, null)) != null) {
+                        if((param = dev.GetParameter(IproDevice.ParameterGroup.Climat, i, id, 32, 24, null)) != null) {
                             for(int j = 0; j < 24; ++j) {
                                 dec = (decimal)BitConverter.ToInt16(param, 1 + 2 * j) / 10;
                                 Shedule.Set(param[0], j, dec);
@@ -472,42 +472,42 @@ namespace Multiconfig
 
                 if (groupBoxOtMinus.Visible)
                 {
-                    if ((param = dev.GetParameter(GarsavikDevice.ParameterGroup.ClimatDigital, 0, id, 0)) != null)
+                    if ((param = dev.GetParameter(IproDevice.ParameterGroup.ClimatDigital, 0, id, 0)) != null)
                     {
                         valueSliderOTm_min.Value = (int)param[0];
                     }
-                    if ((param = dev.GetParameter(GarsavikDevice.ParameterGroup.ClimatDigital, 0, id, 1)) != null)
+                    if ((param = dev.GetParameter(IproDevice.ParameterGroup.ClimatDigital, 0, id, 1)) != null)
                     {
                         valueSliderOTm_max.Value = (int)param[0];
                     }
-                    if ((param = dev.GetParameter(GarsavikDevice.ParameterGroup.ClimatDigital, 0, id, 2)) != null)
+                    if ((param = dev.GetParameter(IproDevice.ParameterGroup.ClimatDigital, 0, id, 2)) != null)
                     {
                         comboBoxOTm_mode.SelectedIndex = param[0];
                     }
                 }
                 else if (groupBoxOt.Visible)
                 {
-                    if ((param = dev.GetParameter(GarsavikDevice.ParameterGroup.ClimatDigital, 0, id, 1)) != null)
+                    if ((param = dev.GetParameter(IproDevice.ParameterGroup.ClimatDigital, 0, id, 1)) != null)
                     {
                         valueSliderOTp_max.Value = (int)param[0];
                     }
-                    if ((param = dev.GetParameter(GarsavikDevice.ParameterGroup.ClimatDigital, 0, id, 2)) != null)
+                    if ((param = dev.GetParameter(IproDevice.ParameterGroup.ClimatDigital, 0, id, 2)) != null)
                     {
                         comboBoxOTp_mode.SelectedIndex = param[0];
                     }
-                    if ((param = dev.GetParameter(GarsavikDevice.ParameterGroup.ClimatDigital, 0, id, 3)) != null)
+                    if ((param = dev.GetParameter(IproDevice.ParameterGroup.ClimatDigital, 0, id, 3)) != null)
                     {
                         valueSliderOTp_dhw.Value = (int)param[0];
                     }
-                    if ((param = dev.GetParameter(GarsavikDevice.ParameterGroup.ClimatDigital, 0, id, 4)) != null)
+                    if ((param = dev.GetParameter(IproDevice.ParameterGroup.ClimatDigital, 0, id, 4)) != null)
                     {
                         valueSliderOTp_ch.Value = (int)param[0];
                     }
-                    if ((param = dev.GetParameter(GarsavikDevice.ParameterGroup.ClimatDigital, 0, id, 5)) != null)
+                    if ((param = dev.GetParameter(IproDevice.ParameterGroup.ClimatDigital, 0, id, 5)) != null)
                     {
                         comboBoxBoilerMfg.SelectedIndex = param[0];
                     }
-                    if ((param = dev.GetParameter(GarsavikDevice.ParameterGroup.ClimatDigital, 0, id, 6)) != null)
+                    if ((param = dev.GetParameter(IproDevice.ParameterGroup.ClimatDigital, 0, id, 6)) != null)
                     {
                         comboBoxBoilerModel.SelectedIndex = param[0];
                     }
@@ -521,7 +521,7 @@ namespace Multiconfig
             return result;
         }
 
-        public bool Write(GarsavikDevice dev)
+        public bool Write(IproDevice dev)
         {
             List<byte> param = new List<byte>();
             int i, j;
@@ -529,10 +529,10 @@ namespace Multiconfig
             try
             {
                 param = new List<byte>() { (byte)(comboBoxMode.SelectedIndex) };
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 0, param.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, id, 0, param.ToArray());
 
                 param = new List<byte>() { (byte)(1) };
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 2, param.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, id, 2, param.ToArray());
 
                 param = new List<byte>();
                 if (OutputHeatReadout == null)
@@ -543,15 +543,15 @@ namespace Multiconfig
                     param.Add((byte)OutputHeatReadout.Device);
                     param.Add((byte)OutputHeatReadout.Channel);
                 }
-                if (dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 3, param.ToArray())) { }
+                if (dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, id, 3, param.ToArray())) { }
                 else
                 {
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 20, new byte[] {
+                    dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, id, 20, new byte[] {
                         param[0] == (byte)ClassOutputs.OutType.Wired ? param[1] :
                         param[0] == (byte)ClassOutputs.OutType.Wireless ? (byte)(param[1] + dev.OutWrCount):
                         (byte)(param[1] + (dev.OutWrCount + dev.OutRfCount))
                     });
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 21, new byte[] { param[2] });
+                    dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, id, 21, new byte[] { param[2] });
                 }
 
                 param = new List<byte>();
@@ -563,42 +563,42 @@ namespace Multiconfig
                     param.Add((byte)OutputColdReadout.Device);
                     param.Add((byte)OutputColdReadout.Channel);
                 }
-                if (dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 18, param.ToArray())) { }
+                if (dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, id, 18, param.ToArray())) { }
                 else
                 {
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 22, new byte[] {
+                    dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, id, 22, new byte[] {
                         param[0] == (byte)ClassOutputs.OutType.Wired ? param[1] :
                         param[0] == (byte)ClassOutputs.OutType.Wireless ? (byte)(param[1] + dev.OutWrCount):
                         (byte)(param[1] + (dev.OutWrCount + dev.OutRfCount))
                     });
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 23, new byte[] { param[2] });
+                    dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, id, 23, new byte[] { param[2] });
                 }
 
                 param = new List<byte>() { (byte)(comboBoxSnsMain.SelectedIndex) };
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 4, param.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, id, 4, param.ToArray());
 
                 param = new List<byte>() { (byte)(comboBoxSnsOutdoor.SelectedIndex) };
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 5, param.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, id, 5, param.ToArray());
 
                 param = new List<byte>() { (byte)(comboBoxSnsWater.SelectedIndex) };
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 6, param.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, id, 6, param.ToArray());
 
                 param = new List<byte>(BitConverter.GetBytes((float)numericUpDownValue.Value));
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 9, param.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, id, 9, param.ToArray());
 
                 param = new List<byte>(BitConverter.GetBytes((float)(checkBoxUsePID.Checked ? 0 : numericUpDownHist.Value)));
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 16, param.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, id, 16, param.ToArray());
 
                 param = new List<byte>(BitConverter.GetBytes((UInt16)(checkBoxValveEnable.Checked ? numericUpDownValveTime.Value : 0)));
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 19, param.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, id, 19, param.ToArray());
 
                 param = new List<byte>() { (byte)(0) };
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 1, param.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, id, 1, param.ToArray());
 
-                if (dev.ProtocolVersion == GarsavikDevice.ProtocolType.v3)
+                if (dev.ProtocolVersion == IproDevice.ProtocolType.v3)
                 {
                     param = new List<byte>(BitConverter.GetBytes(999f));
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 11, param.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, id, 11, param.ToArray());
                 }
 
                 param = new List<byte>();
@@ -610,22 +610,22 @@ namespace Multiconfig
                     param.Add((byte)OutputPumpReadout.Device);
                     param.Add((byte)OutputPumpReadout.Channel);
                 }
-                if (dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 12, param.ToArray())) { }
+                if (dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, id, 12, param.ToArray())) { }
                 else
                 {
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 24, new byte[] {
+                    dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, id, 24, new byte[] {
                         param[0] == (byte)ClassOutputs.OutType.Wired ? param[1] :
                         param[0] == (byte)ClassOutputs.OutType.Wireless ? (byte)(param[1] + dev.OutWrCount):
                         (byte)(param[1] + (dev.OutWrCount + dev.OutRfCount))
                     });
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 25, new byte[] { param[2] });
+                    dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, id, 25, new byte[] { param[2] });
                 }
 
                 param = new List<byte>() { (byte)(comboBoxPumpTime.SelectedIndex) };
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 13, param.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, id, 13, param.ToArray());
 
                 param = new List<byte>() { (byte)(checkBoxSchedule.Checked ? 1 : 0) };
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 14, param.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, id, 14, param.ToArray());
 
                 for (i = 0; i < 24; i++)
                 {
@@ -634,15 +634,15 @@ namespace Multiconfig
                     for (j = 0; j < 7; ++j)
                         param.AddRange(BitConverter.GetBytes((Int16)(Shedule.Values[j, i] * 10)));
 
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, 0, id, 15, 7, param.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.Climat, 0, id, 15, 7, param.ToArray());
                 }
                 
-                if(dev.ProtocolVersion == GarsavikDevice.ProtocolType.v3) {
+                if(dev.ProtocolVersion == IproDevice.ProtocolType.v3) {
                     for(j = 0; j < 7; ++j) {
                       param = new List<byte>();
                       for(i = 0; i < 24; i++)
                           param.AddRange(BitConverter.GetBytes((Int16)(Shedule.Values[j, i] * 10)));
-                      dev.SetParameter(GarsavikDevice.ParameterGroup.Climat, j, id, 32, 24, param.ToArray());
+                      dev.SetParameter(IproDevice.ParameterGroup.Climat, j, id, 32, 24, param.ToArray());
                     }
                 }
 
@@ -650,26 +650,26 @@ namespace Multiconfig
                 if (groupBoxOtMinus.Visible)
                 {
                     param = new List<byte>() { (byte)(valueSliderOTm_min.Value) };
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.ClimatDigital, 0, id, 0, param.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.ClimatDigital, 0, id, 0, param.ToArray());
                     param = new List<byte>() { (byte)(valueSliderOTm_max.Value) };
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.ClimatDigital, 0, id, 1, param.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.ClimatDigital, 0, id, 1, param.ToArray());
                     param = new List<byte>() { (byte)(comboBoxOTm_mode.SelectedIndex) };
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.ClimatDigital, 0, id, 2, param.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.ClimatDigital, 0, id, 2, param.ToArray());
                 }
                 else if (groupBoxOt.Visible)
                 {
                     param = new List<byte>() { (byte)(valueSliderOTp_max.Value) };
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.ClimatDigital, 0, id, 1, param.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.ClimatDigital, 0, id, 1, param.ToArray());
                     param = new List<byte>() { (byte)(comboBoxOTp_mode.SelectedIndex) };
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.ClimatDigital, 0, id, 2, param.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.ClimatDigital, 0, id, 2, param.ToArray());
                     param = new List<byte>() { (byte)(valueSliderOTp_dhw.Value) };
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.ClimatDigital, 0, id, 3, param.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.ClimatDigital, 0, id, 3, param.ToArray());
                     param = new List<byte>() { (byte)(valueSliderOTp_ch.Value) };
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.ClimatDigital, 0, id, 4, param.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.ClimatDigital, 0, id, 4, param.ToArray());
                     param = new List<byte>() { (byte)(comboBoxBoilerMfg.SelectedIndex) };
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.ClimatDigital, 0, id, 5, param.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.ClimatDigital, 0, id, 5, param.ToArray());
                     param = new List<byte>() { (byte)(comboBoxBoilerModel.SelectedIndex) };
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.ClimatDigital, 0, id, 6, param.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.ClimatDigital, 0, id, 6, param.ToArray());
                 }
             }
             catch (Exception e)

@@ -112,7 +112,7 @@ namespace Multiconfig
 		}
 
 
-		public bool Read(GarsavikDevice dev)
+		public bool Read(IproDevice dev)
 		{
             byte[] a;
 			bool ok = true;
@@ -122,48 +122,48 @@ namespace Multiconfig
             sbyte[] parameters;
 			try
 			{
-                if ((a = dev.GetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, 4)) != null)
+                if ((a = dev.GetParameter(IproDevice.ParameterGroup.Common, 0, 0, 4)) != null)
                 {
                     checkBoxBeeper.Checked = a[0] == 1;
                 }
 
-				if ((a = dev.GetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, 2)) != null)
+				if ((a = dev.GetParameter(IproDevice.ParameterGroup.Common, 0, 0, 2)) != null)
 				{
 					checkBoxPwr.Checked = a[0] != 0 ? true : false;
 				}
 
-				if ((a = dev.GetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, 3)) != null)
+				if ((a = dev.GetParameter(IproDevice.ParameterGroup.Common, 0, 0, 3)) != null)
 				{
 					checkBoxErr.Checked = a[0] != 0 ? true : false;
 				}
 
-				if ((a = dev.GetParameter(GarsavikDevice.ParameterGroup.Service, 0, 0, 14)) != null) {
+				if ((a = dev.GetParameter(IproDevice.ParameterGroup.Service, 0, 0, 14)) != null) {
 					var b = new byte[]{a[0]};
 					parameters= Array.ConvertAll(b, delegate(byte x){ return (sbyte)x; });
 					comboBoxTimezone.SelectedIndex = 12 - (int)parameters[0]/4;
 				}
 
-				if ((a = dev.GetParameter(GarsavikDevice.ParameterGroup.Service, 0, 0, 15)) != null)
+				if ((a = dev.GetParameter(IproDevice.ParameterGroup.Service, 0, 0, 15)) != null)
 				{
 					checkBoxUseGsmTimezone.Checked = a[0] == 1 ? true : false;
 				}
 
-				if ((a = dev.GetParameter(GarsavikDevice.ParameterGroup.Service, 0, 0, 17)) != null)
+				if ((a = dev.GetParameter(IproDevice.ParameterGroup.Service, 0, 0, 17)) != null)
 				{
 					comboBoxLedBrightness.SelectedIndex = a[0];
 				}
 
-                if ((a = dev.GetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, 21)) != null)
+                if ((a = dev.GetParameter(IproDevice.ParameterGroup.Common, 0, 0, 21)) != null)
                 {
                     checkBoxAlarmPush.Checked = (a[0] & 0x01) == 0x01;
                 }
 
-                if ((a = dev.GetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, 22)) != null)
+                if ((a = dev.GetParameter(IproDevice.ParameterGroup.Common, 0, 0, 22)) != null)
                 {
                     checkBoxAlarmSMS.Checked = (a[0] & 0x01) == 0x01;
                 }
 
-                if ((a = dev.GetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, 23)) != null) 
+                if ((a = dev.GetParameter(IproDevice.ParameterGroup.Common, 0, 0, 23)) != null) 
                 {
                     if ((a[0] & 0x01) == 0x01)
                         radioButtonSMSnoPush.Checked = true;
@@ -171,17 +171,17 @@ namespace Multiconfig
                         radioButtonSMSalways.Checked = true;
                 }
 
-                if ((a = dev.GetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, 24)) != null)
+                if ((a = dev.GetParameter(IproDevice.ParameterGroup.Common, 0, 0, 24)) != null)
                 {
                     checkBoxAlarmCall.Checked = (a[0] & 0x01) == 0x01;
                 }
 
-                if ((a = dev.GetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, 25)) != null)
+                if ((a = dev.GetParameter(IproDevice.ParameterGroup.Common, 0, 0, 25)) != null)
                 {
                     checkBoxNotifyPush.Checked = (a[0] & 0x01) == 0x01;
                 }
 
-                if ((a = dev.GetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, 26)) != null)
+                if ((a = dev.GetParameter(IproDevice.ParameterGroup.Common, 0, 0, 26)) != null)
                 {
                     checkBoxNotifySMS.Checked = (a[0] & 0x01) == 0x01;
                 }
@@ -194,7 +194,7 @@ namespace Multiconfig
 			return ok;
 		}
 
-		public bool Write(GarsavikDevice dev)
+		public bool Write(IproDevice dev)
 		{
             List<byte> a;
 			bool ok = true;
@@ -204,46 +204,46 @@ namespace Multiconfig
                 if (checkBoxBeeper.Visible)
                 {
                     a = new List<byte> { (byte)(checkBoxBeeper.Checked ? 1: 0)};
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, 4, a.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.Common, 0, 0, 4, a.ToArray());
                 }
 
                 a = new List<byte> { (byte)(checkBoxPwr.Checked ? 31 : 0)};
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, 2, a.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Common, 0, 0, 2, a.ToArray());
 
                 a = new List<byte> { (byte)(checkBoxErr.Checked ? 31 : 0)};
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, 3, a.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Common, 0, 0, 3, a.ToArray());
 
                 a = new List<byte> { (byte)(checkBoxUseGsmTimezone.Checked ? 1 : 0) };
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Service, 0, 0, 15, a.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Service, 0, 0, 15, a.ToArray());
 
                 {
                     var b = new sbyte[]{(sbyte)((12 - comboBoxTimezone.SelectedIndex) * 4)};
                     var bb = Array.ConvertAll(b, delegate(sbyte x){ return (byte)x; });
                     a = new List<byte> { bb[0] };
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.Service, 0, 0, 14, a.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.Service, 0, 0, 14, a.ToArray());
                 }
 
 
                 a = new List<byte> { (byte)(comboBoxLedBrightness.SelectedIndex) };
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Service, 0, 0, 17, a.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Service, 0, 0, 17, a.ToArray());
 
                 a = new List<byte> { (byte)(checkBoxAlarmPush.Checked ? 31 : 0) };
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, 21, a.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Common, 0, 0, 21, a.ToArray());
 
                 a = new List<byte> { (byte)(checkBoxAlarmSMS.Checked ? 31 : 0) };
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, 22, a.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Common, 0, 0, 22, a.ToArray());
 
                 a = new List<byte> { (byte)(radioButtonSMSnoPush.Checked ? 31 : 0) };
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, 23, a.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Common, 0, 0, 23, a.ToArray());
 
                 a = new List<byte> { (byte)(checkBoxAlarmCall.Checked ? 31 : 0) };
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, 24, a.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Common, 0, 0, 24, a.ToArray());
 
                 a = new List<byte> { (byte)(checkBoxNotifyPush.Checked ? 31 : 0) };
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, 25, a.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Common, 0, 0, 25, a.ToArray());
 
                 a = (checkBoxNotifySMS.Checked ? new List<byte> { 31 } : new List<byte> { 0 });
-                dev.SetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, 26, a.ToArray());
+                dev.SetParameter(IproDevice.ParameterGroup.Common, 0, 0, 26, a.ToArray());
             }
             catch (Exception e)
             {

@@ -54,7 +54,7 @@ namespace Multiconfig
 
         private static byte[] DownloadFileFTP(string URL)
         {
-            string urlserver = "203.0.113.56";
+            string urlserver = System.Configuration.ConfigurationManager.AppSettings["FirmwareServer"];
             string filefw= "/firmware/" + URL;
             string path = "ftp://" + urlserver + filefw;
             using (var client = new WebClient())
@@ -66,7 +66,7 @@ namespace Multiconfig
             }
         }
 
-        public static string GetFwVersion(GarsavikDevice dev, string type)
+        public static string GetFwVersion(IproDevice dev, string type)
         {
             string name = type.Substring(0, type.IndexOf('.'));
             byte[] fdata;
@@ -90,7 +90,7 @@ namespace Multiconfig
             else return null;
         }
         
-        public static bool LoadFw(GarsavikDevice dev, out string msg, out string filename)
+        public static bool LoadFw(IproDevice dev, out string msg, out string filename)
         {
             byte[] data;
             string val_model="", fw_ver="", fw_ver_dev="", fw_load="";
@@ -102,15 +102,15 @@ namespace Multiconfig
                 dev.Open();
                 if (dev.Connect() != null)
                 {
-                    if((data=dev.GetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, 2)) != null )
+                    if((data=dev.GetParameter(IproDevice.ParameterGroup.Common, 0, 0, 2)) != null )
                     {
                         switch (BitConverter.ToUInt16(data, 0))
                         {
-                            case 0x0B: val_model = "gate2"; break;
-                            case 0x0A: val_model = "leakage1"; break;
-                            case 0x09: val_model = "garsavik1"; break;
-                            case 0x08: val_model = "kotelok2"; break;
-                            case 0x07: val_model = "kotelok1"; break;
+                            case 0x0B: val_model = "gate2.ipr"; break;
+                            case 0x0A: val_model = "leakage1.ipr"; break;
+                            case 0x09: val_model = "garsavik1.ipr"; break;
+                            case 0x08: val_model = "kotelok2.ipr"; break;
+                            case 0x07: val_model = "kotelok1.ipr"; break;
                             case 0x06: val_model = "Garsavik7.ipr"; break;
                             case 0x05: val_model = "Kotelok3.ipr"; break;
                             case 0x04: val_model = "Kotelok3.ipr"; break;
@@ -121,12 +121,12 @@ namespace Multiconfig
                        
                     }
 
-                    if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, 3)) != null)
+                    if ((data = dev.GetParameter(IproDevice.ParameterGroup.Common, 0, 0, 3)) != null)
                     {
                         string tempdata = Encoding.GetEncoding(1251).GetString(data);
                         fw_ver = tempdata.Substring(0, tempdata.IndexOf('\0')); // обрезает лишнее
                     }
-                    if ((data = dev.GetParameter(GarsavikDevice.ParameterGroup.Common, 0, 0, 4)) != null)
+                    if ((data = dev.GetParameter(IproDevice.ParameterGroup.Common, 0, 0, 4)) != null)
                     {
                         string tempdata = Encoding.GetEncoding(1251).GetString(data);
                         fw_ver_dev = tempdata.Substring(0, tempdata.IndexOf('\0')); // обрезает лишнее

@@ -35,7 +35,7 @@ namespace Multiconfig
         private int Count = 0; // Количество беспроводных выходов
         private int Relays = 0; // Количество релейных выходов
         private int OC = 0; // Количество выходов типа "открытый коллектор"
-        public UserControlKt4Outputs(GarsavikDevice dev, int rf, int relays, int oc)
+        public UserControlKt4Outputs(IproDevice dev, int rf, int relays, int oc)
         {
             Count = rf;
             Relays = relays;
@@ -228,7 +228,7 @@ namespace Multiconfig
                 }
             }
         }
-        public bool Read(GarsavikDevice dev)
+        public bool Read(IproDevice dev)
         {
             byte[] b;
 
@@ -240,12 +240,12 @@ namespace Multiconfig
                 // Проводные выходы
                 for (int i = 1; i <= WR_COUNT; i++)
                 {
-                    if ((b = dev.GetParameter(GarsavikDevice.ParameterGroup.OutWr, 0, i, 1)) != null)
+                    if ((b = dev.GetParameter(IproDevice.ParameterGroup.OutWr, 0, i, 1)) != null)
                     {
                         string s = Encoding.GetEncoding(1251).GetString(b);
                         groupBoxWired.Controls["textBoxNameWr" + i.ToString()].Text = s.Substring(0,s.IndexOf('\x000'));
                     }
-                    if ((b = dev.GetParameter(GarsavikDevice.ParameterGroup.OutWr, 0, i, 4)) != null)
+                    if ((b = dev.GetParameter(IproDevice.ParameterGroup.OutWr, 0, i, 4)) != null)
                     {
                         ((ComboBox)groupBoxWired.Controls["comboBoxWrGroup" + i.ToString()]).SelectedIndex = b[0];
                     }
@@ -253,7 +253,7 @@ namespace Multiconfig
                 // Группы
                 for (int i = 1; i <= GR_COUNT; i++)
                 {
-                    if ((b = dev.GetParameter(GarsavikDevice.ParameterGroup.OutGroup, 0, i, 1)) != null)
+                    if ((b = dev.GetParameter(IproDevice.ParameterGroup.OutGroup, 0, i, 1)) != null)
                     {
                         string s = Encoding.GetEncoding(1251).GetString(b);
                         groupBoxGroupOutput.Controls["groupBoxGroup" + i.ToString()].Controls["textBoxGroupName" + i.ToString()].Text = s.Substring(0, s.IndexOf('\x000'));
@@ -263,16 +263,16 @@ namespace Multiconfig
                 // Беспроводные выходы
                 for (int i = 1; i <= Count; i++)
                 {
-                    if ((b = dev.GetParameter(GarsavikDevice.ParameterGroup.OutRf, 0, i, 0)) != null)
+                    if ((b = dev.GetParameter(IproDevice.ParameterGroup.OutRf, 0, i, 0)) != null)
                     {
                         ((ComboBox)groupBoxRf.Controls["comboBoxRf" + i.ToString()]).SelectedIndex = b[0];
                     }
-                    if ((b = dev.GetParameter(GarsavikDevice.ParameterGroup.OutRf, 0, i, 1)) != null)
+                    if ((b = dev.GetParameter(IproDevice.ParameterGroup.OutRf, 0, i, 1)) != null)
                     {
                         string s = Encoding.GetEncoding(1251).GetString(b);
                         groupBoxRf.Controls["panelRf" + i.ToString()].Controls["textBoxRfName" + i.ToString()].Text = s.Substring(0,s.IndexOf('\x000'));
                     }
-                    if ((b = dev.GetParameter(GarsavikDevice.ParameterGroup.OutRf, 0, i, 2)) != null)
+                    if ((b = dev.GetParameter(IproDevice.ParameterGroup.OutRf, 0, i, 2)) != null)
                     {
                         for (int j = 0; j < b.Length; j++)
                         {
@@ -288,7 +288,7 @@ namespace Multiconfig
                             }
                         }
                     }
-                    if ((b = dev.GetParameter(GarsavikDevice.ParameterGroup.OutRf, 0, i, 4)) != null)
+                    if ((b = dev.GetParameter(IproDevice.ParameterGroup.OutRf, 0, i, 4)) != null)
                     {
                         ((ComboBox)groupBoxRf.Controls["panelRf" + i.ToString()].Controls["comboBoxRfGroup" + i.ToString()]).SelectedIndex = b[0];
                     }
@@ -301,7 +301,7 @@ namespace Multiconfig
             }
             return result;
         }
-        public bool Write(GarsavikDevice dev)
+        public bool Write(IproDevice dev)
         {
             List<byte> b;
             
@@ -313,9 +313,9 @@ namespace Multiconfig
                 {
                     b = new List<byte>(Encoding.GetEncoding(1251).GetBytes(groupBoxWired.Controls["textBoxNameWr" + i.ToString()].Text.Trim()));
                     b.Add(0);
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.OutWr, 0, i, 1, b.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.OutWr, 0, i, 1, b.ToArray());
                     b = new List<byte>() { (byte)((ComboBox)groupBoxWired.Controls["comboBoxWrGroup" + i.ToString()]).SelectedIndex };
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.OutWr, 0, i, 4, b.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.OutWr, 0, i, 4, b.ToArray());
                 }
                 // Группы
                 for (int i = 1; i <= GR_COUNT; i++)
@@ -323,17 +323,17 @@ namespace Multiconfig
                     b = new List<byte>();
                     b.AddRange(Encoding.GetEncoding(1251).GetBytes(groupBoxGroupOutput.Controls["groupBoxGroup" + i.ToString()].Controls["textBoxGroupName" + i.ToString()].Text.Trim()));
                     b.Add(0);
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.OutGroup, 0, i, 1, b.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.OutGroup, 0, i, 1, b.ToArray());
                 }
 
                 // Беспроводные выходы
                 for (int i = 1; i <= Count; i++)
                 {
                     b = new List<byte>() { (byte)((ComboBox)groupBoxRf.Controls["comboBoxRf" + i.ToString()]).SelectedIndex };
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.OutRf, 0, i, 0, b.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.OutRf, 0, i, 0, b.ToArray());
                     b = new List<byte>(Encoding.GetEncoding(1251).GetBytes(groupBoxRf.Controls["panelRf" + i.ToString()].Controls["textBoxRfName" + i.ToString()].Text.Trim()));
                     b.Add(0);
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.OutRf, 0, i, 1, b.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.OutRf, 0, i, 1, b.ToArray());
                     b = new List<byte>();
                     for (int j = 0; j < 4; j++)
                         if (groupBoxRf.Controls["panelRf" + i.ToString()].Controls["textBoxRfCode" + i.ToString()].Text.Length > 0)
@@ -341,9 +341,9 @@ namespace Multiconfig
                         else 
                             b.Add(0);
 
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.OutRf, 0, i, 2, b.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.OutRf, 0, i, 2, b.ToArray());
                     b = new List<byte>() { (byte)((ComboBox)groupBoxRf.Controls["panelRf" + i.ToString()].Controls["comboBoxRfGroup" + i.ToString()]).SelectedIndex };
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.OutRf, 0, i, 4, b.ToArray());
+                    dev.SetParameter(IproDevice.ParameterGroup.OutRf, 0, i, 4, b.ToArray());
                 }
             }
             catch (Exception ex)
@@ -475,8 +475,8 @@ namespace Multiconfig
                 groupBoxRf.Controls["panelControlRf"].Enabled = (((ComboBox)groupBoxRf.Controls["comboBoxRf" + i.ToString()]).SelectedIndex == 0 ? false : true);
             }
         }
-        private GarsavikDevice dev;
-        private void SendCommand(GarsavikDevice dev, int id, byte cmd)
+        private IproDevice dev;
+        private void SendCommand(IproDevice dev, int id, byte cmd)
         {
             try
             {
@@ -486,7 +486,7 @@ namespace Multiconfig
                 for (int i = 0; i < 3; i++)
                     _b.Add(Convert.ToByte(groupBoxRf.Controls["panelRf" + id.ToString()].Controls["textBoxRfCode" + id.ToString()].Text.Substring(i * 3, 2), 16));
                 _b.Add(cmd);
-                dev.SetParameter(GarsavikDevice.ParameterGroup.OutRf, 0, id, 3, 1, _b.ToArray(), 2000);
+                dev.SetParameter(IproDevice.ParameterGroup.OutRf, 0, id, 3, 1, _b.ToArray(), 2000);
             }
             catch (Exception ex)
             {
@@ -534,12 +534,12 @@ namespace Multiconfig
             try
             {
                 dev.Open();
-                if (dev.SetParameter(GarsavikDevice.ParameterGroup.RfScan, 0, 0, 0, new byte[] { 0x01 }))
+                if (dev.SetParameter(IproDevice.ParameterGroup.RfScan, 0, 0, 0, new byte[] { 0x01 }))
                 {
                     FormWaitingCode form = new FormWaitingCode("Передайте копируемый код", 5, dev);
                     if (form.ShowDialog() == DialogResult.OK)
                         Set(form.Code);
-                    dev.SetParameter(GarsavikDevice.ParameterGroup.RfScan, 0, 0, 0, new byte[] { 0x00 });
+                    dev.SetParameter(IproDevice.ParameterGroup.RfScan, 0, 0, 0, new byte[] { 0x00 });
                 }
             }
             catch (Exception ex)

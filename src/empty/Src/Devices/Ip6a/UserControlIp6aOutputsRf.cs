@@ -161,7 +161,7 @@ namespace Multiconfig
                             if( answer[ 6 + j ] != 0 )
                             {
                                 Controls[ "panel" + i.ToString() ].Controls[ "textBoxCode" + i.ToString() ].Text = BitConverter.ToString( answer, 6, answer.Length - 6 );
-                                Globals.RfCodes.Remove( Controls[ "panel" + i.ToString() ].Controls[ "textBoxCode" + i.ToString() ].Text.Substring( 0, 7 ) );
+                                Globals.RfCodes.Add( Controls[ "panel" + i.ToString() ].Controls[ "textBoxCode" + i.ToString() ].Text.Substring( 0, 7 ) );
                                 break;
                             }
                         }
@@ -245,7 +245,7 @@ namespace Multiconfig
                 Controls[ "panel" + i.ToString() ].Controls[ "textBoxName" + i.ToString() ].Text = xml.ReadParam( n, "name" );
                 Controls[ "panel" + i.ToString() ].Controls[ "textBoxCode" + i.ToString() ].Text = xml.ReadParam( n, "code" );
                 if( Controls[ "panel" + i.ToString() ].Controls[ "textBoxCode" + i.ToString() ].Text.Length > 7 )
-                    Globals.RfCodes.Remove( Controls[ "panel" + i.ToString() ].Controls[ "textBoxCode" + i.ToString() ].Text.Substring( 0, 7 ) );
+                    Globals.RfCodes.Add( Controls[ "panel" + i.ToString() ].Controls[ "textBoxCode" + i.ToString() ].Text.Substring( 0, 7 ) );
             }
         }
 

@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Multiconfig.Tests
+{
+    // Главное окно и его страницы, как их видит пользователь
+    static class Ui
+    {
+        public static FormMain Window(string model, string port = null)
+        {
+            FormMain form = new FormMain();
+            form.Show();
+            form.SelectModel(model);
+            if (port != null) Find<ComboBox>(form, "comboBoxPort").Text = port;
+            Application.DoEvents();
+            return form;
+        }
+
+        public static T Find<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true).First();
+        }
+
+        // Выбор из выпадающего списка, как мышью: выбор и закрытие списка
+        public static void Choose(ComboBox box, int index)
+        {
+            box.SelectedIndex = index;
+            typeof(ComboBox).GetMethod("OnDropDownClosed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty });
+        }
+
+        public static T Page<T>(FormMain form, int index = 0)
+        {
+            return form.Modules.OfType<T>().ElementAt(index);
+        }
+
+        public static string Status(FormMain form)
+        {
+            return Find<StatusStrip>(form, "statusStrip").Items["toolStripStatusLabel"].Text;
+        }
+
+        // Выполняет действие, отвечая answer на каждое модальное окно; возвращает их тексты
+        public static List<string> Answering(Action action, DialogResult answer = DialogResult.OK)
+        {
+            return Answering(action, f => f.DialogResult = answer);
+        }
+
+        // То же, но каждое модальное окно обрабатывает respond
+        public static List<string> Answering(Action action, Action<Form> respond)
+        {
+            List<string> texts = new List<string>();
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    texts.Add(DialogText(f));
+                    respond(f);
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return texts;
+        }
+
+        private static string DialogText(Form f)
+        {
+            FieldInfo field = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+            return (field != null) ? (string)field.GetValue(f) : f.Text;
+        }
+    }
+}
