@@ -1,6 +1,6 @@
 namespace Multiconfig
 {
-    // Номера параметров групп Service, Gsm и Wifi (DESIGN.md, раздел 2)
+    // Номера параметров групп Service, Gsm и Wifi
     public enum ParameterServiceId : byte
     {
         time = 1, deviceType = 2, hwModel = 3, fwVersion = 4, buildInfo = 5,
