@@ -76,6 +76,20 @@ namespace Multiconfig.Tests
             return texts;
         }
 
+        // Окно выбора файла (Mono): вводит путь и нажимает кнопку открытия/сохранения; другое окно - OK
+        public static void ChooseFile(Form f, string path)
+        {
+            FieldInfo owner = typeof(CommonDialog).Assembly.GetType("System.Windows.Forms.CommonDialog+DialogForm").GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
+            FileDialog dialog = owner.DeclaringType.IsInstanceOfType(f) ? owner.GetValue(f) as FileDialog : null;
+            if (dialog == null)
+            {
+                f.DialogResult = DialogResult.OK;
+                return;
+            }
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = path;
+            ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+        }
+
         private static string DialogText(Form f)
         {
             FieldInfo field = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
