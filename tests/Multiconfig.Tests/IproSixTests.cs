@@ -20,6 +20,7 @@ namespace Multiconfig.Tests
             {
                 using (FormMain form = Ui.Window("ИПРо-6A", device.PortName))
                 {
+                    AssertStacked(form);
                     form.SetDefaults();
                     UserControlIpOldCommon common = Ui.Page<UserControlIpOldCommon>(form);
                     Ui.Find<NumericUpDown>(common, "numericUpDownDelayArm").Value = 30;
@@ -74,6 +75,7 @@ namespace Multiconfig.Tests
             {
                 using (FormMain form = Ui.Window("ИПРо-6B", device.PortName))
                 {
+                    AssertStacked(form);
                     form.SetDefaults();
                     Ui.Find<CheckBox>(Ui.Page<UserControlIpOldCommon>(form), "checkBoxNotifyPwr").Checked = false;
                     UserControlIp6bGsm gsm = Ui.Page<UserControlIp6bGsm>(form);
@@ -255,6 +257,14 @@ namespace Multiconfig.Tests
                 Assert.Equal(0, Rows(grid));
             }
             File.Delete(csv);
+        }
+
+        // Страницы вкладки "Настройки" идут одна под другой, не перекрывая друг друга
+        private static void AssertStacked(FormMain form)
+        {
+            List<Control> pages = form.Modules.Cast<Control>().Where(c => c.Dock != DockStyle.Fill).OrderBy(c => c.Top).ToList();
+            for (int i = 1; i < pages.Count; i++)
+                Assert.True(pages[i].Top >= pages[i - 1].Bottom, pages[i].Name + " перекрывает " + pages[i - 1].Name);
         }
 
         private static UserControl Outputs(FormMain form)
