@@ -309,7 +309,7 @@ namespace Multiconfig {
                        count--;
                 }
             }
-            progressBar1.Value = count;
+            progressBar1.Value = Math.Min(count, progressBar1.Maximum);
             labelUserCapacity.Text = "Используется " + count + " из " + totalUsers + " номеров";
         }
 

@@ -76,6 +76,24 @@ namespace Multiconfig.Tests
             return texts;
         }
 
+        // Ответ на модальные окна: файловому диалогу Mono (форма CommonDialog) - путь path и кнопка
+        // «Открыть»/«Сохранить», прочим окнам - answer
+        public static Action<Form> AnswerFile(string path, DialogResult answer = DialogResult.OK)
+        {
+            return f =>
+            {
+                FieldInfo owner = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
+                FileDialog dialog = (owner == null) ? null : owner.GetValue(f) as FileDialog;
+                if (dialog == null)
+                {
+                    f.DialogResult = answer;
+                    return;
+                }
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = path;
+                typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { dialog, EventArgs.Empty });
+            };
+        }
+
         private static string DialogText(Form f)
         {
             FieldInfo field = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
