@@ -248,7 +248,7 @@ namespace Multiconfig.Tests
                 Assert.True(Rows(grid) > 10);
                 Assert.Equal("Включение питания", grid[6, 0].Value);
 
-                List<string> texts = Ui.Answering(() => Ui.Find<Button>(log, "buttonSave").PerformClick(), f => Ui.ChooseFile(f, csv));
+                List<string> texts = Ui.Answering(() => Ui.Find<Button>(log, "buttonSave").PerformClick(), Ui.AnswerFile(csv));
                 Assert.Equal("Журнал сохранен успешно", texts.Last());
                 Assert.Contains("Включение питания", File.ReadAllText(csv, Encoding.GetEncoding(1251)));
 

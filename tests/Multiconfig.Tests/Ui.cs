@@ -76,18 +76,22 @@ namespace Multiconfig.Tests
             return texts;
         }
 
-        // Окно выбора файла (Mono): вводит путь и нажимает кнопку открытия/сохранения; другое окно - OK
-        public static void ChooseFile(Form f, string path)
+        // Ответ на модальные окна: файловому диалогу Mono (форма CommonDialog) - путь path и кнопка
+        // «Открыть»/«Сохранить», прочим окнам - answer
+        public static Action<Form> AnswerFile(string path, DialogResult answer = DialogResult.OK)
         {
-            FieldInfo owner = typeof(CommonDialog).Assembly.GetType("System.Windows.Forms.CommonDialog+DialogForm").GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
-            FileDialog dialog = owner.DeclaringType.IsInstanceOfType(f) ? owner.GetValue(f) as FileDialog : null;
-            if (dialog == null)
+            return f =>
             {
-                f.DialogResult = DialogResult.OK;
-                return;
-            }
-            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = path;
-            ((Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).PerformClick();
+                FieldInfo owner = f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
+                FileDialog dialog = (owner == null) ? null : owner.GetValue(f) as FileDialog;
+                if (dialog == null)
+                {
+                    f.DialogResult = answer;
+                    return;
+                }
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = path;
+                typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { dialog, EventArgs.Empty });
+            };
         }
 
         private static string DialogText(Form f)
