@@ -294,8 +294,11 @@ namespace Multiconfig
 
                 success = true;
                 List<InterfaceModule> ordered = OrderedModules();
+                int producers = ordered.Count(m => m.GetOutputs() != null);
                 for (int i = 0; i < ordered.Count; i++)
                 {
+                    // считанные выходы - страницам, которые их используют, до их чтения
+                    if (!write && i == producers) UpdateOutputs();
                     UpdateStatus(write ? ordered[i].strWrite : ordered[i].strRead, 100 * i / ordered.Count);
                     if (!(write ? ordered[i].Write(dev) : ordered[i].Read(dev))) success = false;
                 }
