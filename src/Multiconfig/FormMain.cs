@@ -213,6 +213,7 @@ namespace Multiconfig
                 }
                 else
                 {
+                    c.Dock = DockStyle.Top;
                     main.Controls.Add(c);
                     c.BringToFront();
                 }

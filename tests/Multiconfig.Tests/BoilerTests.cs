@@ -52,6 +52,14 @@ namespace Multiconfig.Tests
             }
         }
 
+        // Страницы вкладки "Настройки" идут одна под другой, не закрывая друг друга
+        private static void AssertStacked(FormMain form)
+        {
+            Control[] pages = form.Modules.Cast<Control>().Where(c => c.Parent == Find<TabControl>(form, "tabControlPages").TabPages[0]).OrderBy(c => c.Top).ToArray();
+            for (int i = 1; i < pages.Length; i++)
+                Assert.True(pages[i].Top >= pages[i - 1].Bottom, pages[i].Name + " закрывает " + pages[i - 1].Name);
+        }
+
         private static T Find<T>(Control page, string name) where T : Control
         {
             return Ui.Find<T>(page, name);
@@ -114,6 +122,7 @@ namespace Multiconfig.Tests
                 Assert.Equal("Luna 3", Find<ComboBox>(climat, "comboBoxBoilerModel").Text);
                 Assert.Equal("Группа 1", Find<ComboBox>(climat, "comboBoxPumpOut").Text);
                 Assert.Equal("Беспроводной выход 1", Find<ComboBox>(Ui.Page<UserControlKtGasZone>(form), "comboBoxOut1").Text);
+                AssertStacked(form);
             });
         }
 
@@ -192,6 +201,7 @@ namespace Multiconfig.Tests
                 Find<Button>(info, "buttonRssi").PerformClick();
                 Assert.Equal("70%", Find<Label>(info, "labelRssi").Text);
                 Assert.Equal("Котелок-3", Find<TextBox>(info, "textBoxDeviceType").Text);
+                AssertStacked(form);
             });
         }
     
