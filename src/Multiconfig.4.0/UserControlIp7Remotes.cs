@@ -431,11 +431,11 @@ namespace Multiconfig
                         {
                             OutputSelected3 = Output[i];
                             comboBoxOut3.SelectedIndex = i;
+                            numericUpDown3.Value = duration;
+                            checkBoxOut3.Checked = (duration == 0) ? true : false;
                             break;
                         }
                     }
-                    numericUpDown3.Value = duration;
-                    checkBoxOut3.Checked = (duration == 0) ? true : false;
                 }
 
                 position = 0;
@@ -518,11 +518,11 @@ namespace Multiconfig
                         {
                             OutputSelected4 = Output[i];
                             comboBoxOut4.SelectedIndex = i;
+                            numericUpDown4.Value = duration;
+                            checkBoxOut4.Checked = (duration == 0) ? true : false;
                             break;
                         }
                     }
-                    numericUpDown4.Value = duration;
-                    checkBoxOut4.Checked = (duration == 0) ? true : false;
                 }
             }
             catch (Exception e)
