@@ -39,50 +39,24 @@ namespace Multiconfig.Tests
             Assert.Equal(File.ReadAllText(written), File.ReadAllText(opened));
         }
 
-        private static byte[] Stored(FormMain form, IproDevice.ParameterGroup group, int a, int b, int c)
-        {
-            try
-            {
-                form.Device.Open();
-                return form.Device.GetParameter(group, a, b, c);
-            }
-            finally
-            {
-                form.Device.Close();
-            }
-        }
-
-        // Страницы вкладки "Настройки" идут одна под другой, не закрывая друг друга
-        private static void AssertStacked(FormMain form)
-        {
-            Control[] pages = form.Modules.Cast<Control>().Where(c => c.Parent == Find<TabControl>(form, "tabControlPages").TabPages[0]).OrderBy(c => c.Top).ToArray();
-            for (int i = 1; i < pages.Length; i++)
-                Assert.True(pages[i].Top >= pages[i - 1].Bottom, pages[i].Name + " закрывает " + pages[i - 1].Name);
-        }
-
-        private static T Find<T>(Control page, string name) where T : Control
-        {
-            return Ui.Find<T>(page, name);
-        }
-
         [Fact]
         public void Kotelok3RoundTripBindsRelay1ForHeatingAndRelay2ForThePump()
         {
             RoundTrip("Котелок-3", 3, form =>
             {
                 UserControlKt3Climat climat = Ui.Page<UserControlKt3Climat>(form);
-                Find<CheckBox>(climat, "checkBoxEn").Checked = true;
-                Find<CheckBox>(climat, "checkBoxPumpControl").Checked = true;
-                Find<NumericUpDown>(climat, "numericUpDownValue").Value = 24.5m;
-                Find<CheckBox>(Ui.Page<UserControlKtTherm>(form, 1), "checkBoxActivate").Checked = true;
-                Find<CheckBox>(Ui.Page<UserControlKtCommon>(form), "checkBoxBeeper").Checked = false; // скрыт у этой модели и не передается
+                Ui.Find<CheckBox>(climat, "checkBoxEn").Checked = true;
+                Ui.Find<CheckBox>(climat, "checkBoxPumpControl").Checked = true;
+                Ui.Find<NumericUpDown>(climat, "numericUpDownValue").Value = 24.5m;
+                Ui.Find<CheckBox>(Ui.Page<UserControlKtTherm>(form, 1), "checkBoxActivate").Checked = true;
+                Ui.Find<CheckBox>(Ui.Page<UserControlKtCommon>(form), "checkBoxBeeper").Checked = false; // скрыт у этой модели и не передается
             }, form =>
             {
-                Assert.Equal(new byte[] { 0, 1, 0 }, Stored(form, IproDevice.ParameterGroup.Climat, 0, 1, 3));
-                Assert.Equal(new byte[] { 0, 2, 0 }, Stored(form, IproDevice.ParameterGroup.Climat, 0, 1, 12));
+                Assert.Equal(new byte[] { 0, 1, 0 }, Ui.Stored(form, IproDevice.ParameterGroup.Climat, 0, 1, 3));
+                Assert.Equal(new byte[] { 0, 2, 0 }, Ui.Stored(form, IproDevice.ParameterGroup.Climat, 0, 1, 12));
                 UserControlKt3Climat climat = Ui.Page<UserControlKt3Climat>(form);
-                Assert.True(Find<CheckBox>(climat, "checkBoxPumpControl").Checked);
-                Assert.True(Find<ComboBox>(climat, "comboBoxPumpTime").Enabled);
+                Assert.True(Ui.Find<CheckBox>(climat, "checkBoxPumpControl").Checked);
+                Assert.True(Ui.Find<ComboBox>(climat, "comboBoxPumpTime").Enabled);
             });
         }
     
@@ -92,37 +66,37 @@ namespace Multiconfig.Tests
             RoundTrip("Котелок-4M", 13, form =>
             {
                 UserControlKt4Outputs outputs = Ui.Page<UserControlKt4Outputs>(form);
-                Find<TextBox>(outputs, "textBoxNameWr1").Text = "Котел";
-                Ui.Choose(Find<ComboBox>(outputs, "comboBoxRf1"), 2);
-                Ui.Choose(Find<ComboBox>(outputs, "comboBoxWrGroup2"), 1);
-                TabControl tabs = Find<TabControl>(form, "tabControlPages");
+                Ui.Find<TextBox>(outputs, "textBoxNameWr1").Text = "Котел";
+                Ui.Choose(Ui.Find<ComboBox>(outputs, "comboBoxRf1"), 2);
+                Ui.Choose(Ui.Find<ComboBox>(outputs, "comboBoxWrGroup2"), 1);
+                TabControl tabs = Ui.Find<TabControl>(form, "tabControlPages");
                 tabs.SelectedIndex = 1; // смена вкладки раздает выходы
                 tabs.SelectedIndex = 0;
 
                 UserControlKt4Climat climat = Ui.Page<UserControlKt4Climat>(form);
-                Ui.Choose(Find<ComboBox>(climat, "comboBoxMode"), 3);
-                Ui.Choose(Find<ComboBox>(climat, "comboBoxBoilerMfg"), 2);
-                Ui.Choose(Find<ComboBox>(climat, "comboBoxBoilerModel"), 3);
-                Find<ValueSlider>(climat, "valueSliderOTp_dhw").Value = 55;
-                Ui.Choose(Find<ComboBox>(climat, "comboBoxPumpOut"), 6);
+                Ui.Choose(Ui.Find<ComboBox>(climat, "comboBoxMode"), 3);
+                Ui.Choose(Ui.Find<ComboBox>(climat, "comboBoxBoilerMfg"), 2);
+                Ui.Choose(Ui.Find<ComboBox>(climat, "comboBoxBoilerModel"), 3);
+                Ui.Find<ValueSlider>(climat, "valueSliderOTp_dhw").Value = 55;
+                Ui.Choose(Ui.Find<ComboBox>(climat, "comboBoxPumpOut"), 6);
                 UserControlKt4Climat climat2 = Ui.Page<UserControlKt4Climat>(form, 1);
-                Ui.Choose(Find<ComboBox>(climat2, "comboBoxMode"), 1);
-                Ui.Choose(Find<ComboBox>(climat2, "comboBoxOutHeat"), 1);
-                Find<NumericUpDown>(climat2, "numericUpDownValue").Value = 19.5m;
+                Ui.Choose(Ui.Find<ComboBox>(climat2, "comboBoxMode"), 1);
+                Ui.Choose(Ui.Find<ComboBox>(climat2, "comboBoxOutHeat"), 1);
+                Ui.Find<NumericUpDown>(climat2, "numericUpDownValue").Value = 19.5m;
 
                 UserControlKtGasZone gas = Ui.Page<UserControlKtGasZone>(form);
-                Find<CheckBox>(gas, "checkBoxEnable").Checked = true;
-                Ui.Choose(Find<ComboBox>(gas, "comboBoxOut1"), 5);
-                Find<CheckBox>(gas, "checkBoxOut1Permanent").Checked = true;
-                Ui.Choose(Find<ComboBox>(gas, "comboBoxOut2"), 2);
-                Find<NumericUpDownTime>(gas, "numericUpDownTime2").Value = 90;
+                Ui.Find<CheckBox>(gas, "checkBoxEnable").Checked = true;
+                Ui.Choose(Ui.Find<ComboBox>(gas, "comboBoxOut1"), 5);
+                Ui.Find<CheckBox>(gas, "checkBoxOut1Permanent").Checked = true;
+                Ui.Choose(Ui.Find<ComboBox>(gas, "comboBoxOut2"), 2);
+                Ui.Find<NumericUpDownTime>(gas, "numericUpDownTime2").Value = 90;
             }, form =>
             {
                 UserControlKt4Climat climat = Ui.Page<UserControlKt4Climat>(form);
-                Assert.Equal("Luna 3", Find<ComboBox>(climat, "comboBoxBoilerModel").Text);
-                Assert.Equal("Группа 1", Find<ComboBox>(climat, "comboBoxPumpOut").Text);
-                Assert.Equal("Беспроводной выход 1", Find<ComboBox>(Ui.Page<UserControlKtGasZone>(form), "comboBoxOut1").Text);
-                AssertStacked(form);
+                Assert.Equal("Luna 3", Ui.Find<ComboBox>(climat, "comboBoxBoilerModel").Text);
+                Assert.Equal("Группа 1", Ui.Find<ComboBox>(climat, "comboBoxPumpOut").Text);
+                Assert.Equal("Беспроводной выход 1", Ui.Find<ComboBox>(Ui.Page<UserControlKtGasZone>(form), "comboBoxOut1").Text);
+                Ui.AssertStacked(form);
             });
         }
 
@@ -133,16 +107,16 @@ namespace Multiconfig.Tests
             {
                 UserControlKt4Outputs outputs = Ui.Page<UserControlKt4Outputs>(form);
                 Assert.Equal(new[] { "НЕ ИСПОЛЬЗУЕТСЯ", "Реле 1", "Выход 1" }, outputs.GetOutputs().Select(o => o.Name));
-                Assert.False(Find<TextBox>(outputs, "textBoxNameWr3").Visible);
-                Assert.Equal("Выход 1", Find<Label>(outputs, "label2").Text);
-                Find<TextBox>(outputs, "textBoxNameWr2").Text = "Насос";
-                TabControl tabs = Find<TabControl>(form, "tabControlPages");
+                Assert.False(Ui.Find<TextBox>(outputs, "textBoxNameWr3").Visible);
+                Assert.Equal("Выход 1", Ui.Find<Label>(outputs, "label2").Text);
+                Ui.Find<TextBox>(outputs, "textBoxNameWr2").Text = "Насос";
+                TabControl tabs = Ui.Find<TabControl>(form, "tabControlPages");
                 tabs.SelectedIndex = 1;
                 tabs.SelectedIndex = 0;
                 UserControlKt4Climat climat = Ui.Page<UserControlKt4Climat>(form);
-                Ui.Choose(Find<ComboBox>(climat, "comboBoxMode"), 1);
-                Ui.Choose(Find<ComboBox>(climat, "comboBoxOutHeat"), 2);
-            }, form => Assert.Equal("Насос", Find<ComboBox>(Ui.Page<UserControlKt4Climat>(form), "comboBoxOutHeat").Text));
+                Ui.Choose(Ui.Find<ComboBox>(climat, "comboBoxMode"), 1);
+                Ui.Choose(Ui.Find<ComboBox>(climat, "comboBoxOutHeat"), 2);
+            }, form => Assert.Equal("Насос", Ui.Find<ComboBox>(Ui.Page<UserControlKt4Climat>(form), "comboBoxOutHeat").Text));
         }
 
         [Fact]
@@ -151,24 +125,24 @@ namespace Multiconfig.Tests
             RoundTrip("Теплица", 15, form =>
             {
                 UserControlKt4Climat climat = Ui.Page<UserControlKt4Climat>(form);
-                Assert.Equal(2, Find<ComboBox>(climat, "comboBoxMode").Items.Count);
-                Ui.Choose(Find<ComboBox>(climat, "comboBoxMode"), 1);
-                Ui.Choose(Find<ComboBox>(climat, "comboBoxOutCold"), 2);
-                Find<CheckBox>(climat, "checkBoxValveEnable").Checked = true;
-                Assert.True(Find<CheckBox>(climat, "checkBoxUsePID").Checked);
-                Assert.False(Find<CheckBox>(climat, "checkBoxUsePID").Enabled);
-                Find<NumericUpDown>(climat, "numericUpDownValveTime").Value = 45;
+                Assert.Equal(2, Ui.Find<ComboBox>(climat, "comboBoxMode").Items.Count);
+                Ui.Choose(Ui.Find<ComboBox>(climat, "comboBoxMode"), 1);
+                Ui.Choose(Ui.Find<ComboBox>(climat, "comboBoxOutCold"), 2);
+                Ui.Find<CheckBox>(climat, "checkBoxValveEnable").Checked = true;
+                Assert.True(Ui.Find<CheckBox>(climat, "checkBoxUsePID").Checked);
+                Assert.False(Ui.Find<CheckBox>(climat, "checkBoxUsePID").Enabled);
+                Ui.Find<NumericUpDown>(climat, "numericUpDownValveTime").Value = 45;
             }, form =>
             {
                 UserControlKt4Climat climat = Ui.Page<UserControlKt4Climat>(form);
-                Assert.True(Find<ComboBox>(climat, "comboBoxOutCold").Visible);
-                Assert.Equal(2, Find<ComboBox>(climat, "comboBoxOutCold").SelectedIndex);
-                Assert.True(Find<CheckBox>(climat, "checkBoxValveEnable").Checked);
-                Assert.True(Find<CheckBox>(climat, "checkBoxUsePID").Checked);
-                Assert.Equal(45, Find<NumericUpDown>(climat, "numericUpDownValveTime").Value);
+                Assert.True(Ui.Find<ComboBox>(climat, "comboBoxOutCold").Visible);
+                Assert.Equal(2, Ui.Find<ComboBox>(climat, "comboBoxOutCold").SelectedIndex);
+                Assert.True(Ui.Find<CheckBox>(climat, "checkBoxValveEnable").Checked);
+                Assert.True(Ui.Find<CheckBox>(climat, "checkBoxUsePID").Checked);
+                Assert.Equal(45, Ui.Find<NumericUpDown>(climat, "numericUpDownValveTime").Value);
             });
             using (FormMain form = Ui.Window("Котелок-4"))
-                Assert.False(Find<ComboBox>(Ui.Page<UserControlKt4Climat>(form), "comboBoxOutCold").Visible);
+                Assert.False(Ui.Find<ComboBox>(Ui.Page<UserControlKt4Climat>(form), "comboBoxOutCold").Visible);
         }
 
         [Fact]
@@ -177,12 +151,12 @@ namespace Multiconfig.Tests
             RoundTrip("Теплица Про", 16, form =>
             {
                 UserControlKt4Climat climat = Ui.Page<UserControlKt4Climat>(form);
-                Ui.Choose(Find<ComboBox>(climat, "comboBoxMode"), 2);
-                Find<ComboBox>(climat, "comboBoxOTm_mode").SelectedIndex = 1;
-                Find<ValueSlider>(climat, "valueSliderOTm_min").Value = 20;
-                Find<ValueSlider>(climat, "valueSliderOTm_max").Value = 80;
-                Find<CheckBox>(Ui.Page<UserControlKtThermRf>(form, 2), "checkBoxActivate").Checked = true;
-                Find<NumericUpDown>(Ui.Page<UserControlKtThermRf>(form, 2), "numericUpDownCriticalTop").Value = 35;
+                Ui.Choose(Ui.Find<ComboBox>(climat, "comboBoxMode"), 2);
+                Ui.Find<ComboBox>(climat, "comboBoxOTm_mode").SelectedIndex = 1;
+                Ui.Find<ValueSlider>(climat, "valueSliderOTm_min").Value = 20;
+                Ui.Find<ValueSlider>(climat, "valueSliderOTm_max").Value = 80;
+                Ui.Find<CheckBox>(Ui.Page<UserControlKtThermRf>(form, 2), "checkBoxActivate").Checked = true;
+                Ui.Find<NumericUpDown>(Ui.Page<UserControlKtThermRf>(form, 2), "numericUpDownCriticalTop").Value = 35;
             });
         }
 
@@ -191,17 +165,17 @@ namespace Multiconfig.Tests
         {
             RoundTrip("Котелок (старый)", 3, form =>
             {
-                Find<NumericUpDown>(Ui.Page<UserControlKtOldClimat>(form), "numericUpDownValue").Value = 23.5m;
-                Find<CheckBox>(Ui.Page<UserControlKtOldCommon>(form), "checkBoxNotifyPwr").Checked = false;
+                Ui.Find<NumericUpDown>(Ui.Page<UserControlKtOldClimat>(form), "numericUpDownValue").Value = 23.5m;
+                Ui.Find<CheckBox>(Ui.Page<UserControlKtOldCommon>(form), "checkBoxNotifyPwr").Checked = false;
             }, form =>
             {
                 UserControlKtOldInfo info = Ui.Page<UserControlKtOldInfo>(form);
-                Assert.Equal("70%", Find<Label>(info, "labelRssi").Text);
-                Find<Label>(info, "labelRssi").Text = "";
-                Find<Button>(info, "buttonRssi").PerformClick();
-                Assert.Equal("70%", Find<Label>(info, "labelRssi").Text);
-                Assert.Equal("Котелок-3", Find<TextBox>(info, "textBoxDeviceType").Text);
-                AssertStacked(form);
+                Assert.Equal("70%", Ui.Find<Label>(info, "labelRssi").Text);
+                Ui.Find<Label>(info, "labelRssi").Text = "";
+                Ui.Find<Button>(info, "buttonRssi").PerformClick();
+                Assert.Equal("70%", Ui.Find<Label>(info, "labelRssi").Text);
+                Assert.Equal("Котелок-3", Ui.Find<TextBox>(info, "textBoxDeviceType").Text);
+                Ui.AssertStacked(form);
             });
         }
     
@@ -211,16 +185,16 @@ namespace Multiconfig.Tests
             using (FormMain form = Ui.Window("Котелок-4"))
             {
                 UserControlKt4Climat climat = Ui.Page<UserControlKt4Climat>(form);
-                ComboBox mode = Find<ComboBox>(climat, "comboBoxMode");
-                GroupBox ot = Find<GroupBox>(climat, "groupBoxOt"), otMinus = Find<GroupBox>(climat, "groupBoxOtMinus"), ebus = Find<GroupBox>(climat, "groupBoxEbus");
+                ComboBox mode = Ui.Find<ComboBox>(climat, "comboBoxMode");
+                GroupBox ot = Ui.Find<GroupBox>(climat, "groupBoxOt"), otMinus = Ui.Find<GroupBox>(climat, "groupBoxOtMinus"), ebus = Ui.Find<GroupBox>(climat, "groupBoxEbus");
                 Assert.Equal(7, mode.Items.Count);
 
                 Ui.Choose(mode, 1);
-                Assert.True(Find<Panel>(climat, "panelRelay").Enabled);
+                Assert.True(Ui.Find<Panel>(climat, "panelRelay").Enabled);
                 Assert.False(ot.Visible || otMinus.Visible || ebus.Visible);
                 Ui.Choose(mode, 2);
                 Assert.True(otMinus.Visible && !ot.Visible && !ebus.Visible);
-                Assert.False(Find<Panel>(climat, "panelRelay").Enabled);
+                Assert.False(Ui.Find<Panel>(climat, "panelRelay").Enabled);
                 Ui.Choose(mode, 3);
                 Assert.True(ot.Visible && !otMinus.Visible && !ebus.Visible);
                 Assert.Equal("Opentherm +", ot.Text);
@@ -231,7 +205,7 @@ namespace Multiconfig.Tests
                 Ui.Choose(mode, 6);
                 Assert.Equal("Lemax Prime", ot.Visible ? ot.Text : "");
                 Ui.Choose(mode, 0);
-                Assert.False(Find<Panel>(climat, "panelControl").Enabled);
+                Assert.False(Ui.Find<Panel>(climat, "panelControl").Enabled);
             }
         }
 
@@ -241,14 +215,14 @@ namespace Multiconfig.Tests
             using (FormMain form = Ui.Window("Котелок-4"))
             {
                 UserControlKt4Climat climat = Ui.Page<UserControlKt4Climat>(form);
-                ValueSlider min = Find<ValueSlider>(climat, "valueSliderOTm_min"), max = Find<ValueSlider>(climat, "valueSliderOTm_max");
+                ValueSlider min = Ui.Find<ValueSlider>(climat, "valueSliderOTm_min"), max = Ui.Find<ValueSlider>(climat, "valueSliderOTm_max");
                 max.Value = 60;
                 min.Value = 75;
                 Assert.Equal(75, max.Value);
                 max.Value = 30;
                 Assert.Equal(30, min.Value);
 
-                ComboBox maker = Find<ComboBox>(climat, "comboBoxBoilerMfg"), boiler = Find<ComboBox>(climat, "comboBoxBoilerModel");
+                ComboBox maker = Ui.Find<ComboBox>(climat, "comboBoxBoilerMfg"), boiler = Ui.Find<ComboBox>(climat, "comboBoxBoilerModel");
                 Ui.Choose(maker, 2);
                 Assert.Equal(new[] { "Другой", "Eco Four", "Main Four", "Luna 3", "Luna 3 Comfort", "Ampera" }, boiler.Items.Cast<string>());
                 Assert.True(boiler.Enabled);
@@ -269,10 +243,10 @@ namespace Multiconfig.Tests
                     {
                         form.SetDefaults();
                         UserControlKt4Climat climat = Ui.Page<UserControlKt4Climat>(form, 1);
-                        Ui.Choose(Find<ComboBox>(climat, "comboBoxMode"), 1);
-                        Ui.Choose(Find<ComboBox>(climat, "comboBoxOutHeat"), 2);
-                        Find<CheckBox>(climat, "checkBoxSchedule").Checked = true;
-                        Ui.Answering(() => Find<Button>(climat, "buttonShedule").PerformClick(), f =>
+                        Ui.Choose(Ui.Find<ComboBox>(climat, "comboBoxMode"), 1);
+                        Ui.Choose(Ui.Find<ComboBox>(climat, "comboBoxOutHeat"), 2);
+                        Ui.Find<CheckBox>(climat, "checkBoxSchedule").Checked = true;
+                        Ui.Answering(() => Ui.Find<Button>(climat, "buttonShedule").PerformClick(), f =>
                         {
                             Ui.Find<DataGridView>(f, "dataGridViewTemp")[7, 3].Value = 18.5m;
                             Ui.Find<Button>(f, "buttonOk").PerformClick();
@@ -283,9 +257,9 @@ namespace Multiconfig.Tests
                     {
                         Assert.Empty(Ui.Answering(() => Assert.True(form.ReadDevice())));
                         UserControlKt4Climat climat = Ui.Page<UserControlKt4Climat>(form, 1);
-                        Assert.True(Find<CheckBox>(climat, "checkBoxSchedule").Checked);
+                        Assert.True(Ui.Find<CheckBox>(climat, "checkBoxSchedule").Checked);
                         decimal[,] values = null;
-                        Ui.Answering(() => Find<Button>(climat, "buttonShedule").PerformClick(), f =>
+                        Ui.Answering(() => Ui.Find<Button>(climat, "buttonShedule").PerformClick(), f =>
                         {
                             values = ((FormSheduleTemp)f).Values;
                             f.DialogResult = DialogResult.Cancel;
@@ -304,18 +278,18 @@ namespace Multiconfig.Tests
             {
                 form.SetDefaults();
                 UserControlKt4Climat climat = Ui.Page<UserControlKt4Climat>(form);
-                ComboBox outdoor = Find<ComboBox>(climat, "comboBoxSnsOutdoor");
+                ComboBox outdoor = Ui.Find<ComboBox>(climat, "comboBoxSnsOutdoor");
                 Assert.Equal(new[] { "Датчик \"Проводной датчик 1\" уже используется как основной" }, Ui.Answering(() => outdoor.SelectedIndex = 1));
                 Assert.Equal(0, outdoor.SelectedIndex);
                 outdoor.SelectedIndex = 2;
-                ComboBox water = Find<ComboBox>(climat, "comboBoxSnsWater");
+                ComboBox water = Ui.Find<ComboBox>(climat, "comboBoxSnsWater");
                 Assert.Equal(new[] { "Датчик \"Проводной датчик 2\" уже используется как уличный" }, Ui.Answering(() => water.SelectedIndex = 2));
                 Assert.Equal(0, water.SelectedIndex);
             }
             using (FormMain form = Ui.Window("Котелок-3"))
             {
                 form.SetDefaults();
-                ComboBox water = Find<ComboBox>(Ui.Page<UserControlKt3Climat>(form), "comboBoxSnsWater");
+                ComboBox water = Ui.Find<ComboBox>(Ui.Page<UserControlKt3Climat>(form), "comboBoxSnsWater");
                 Assert.Equal(new[] { "Датчик \"Проводной датчик 1\" уже используется как основной" }, Ui.Answering(() => water.SelectedIndex = 1));
                 Assert.Equal(0, water.SelectedIndex);
             }
@@ -330,26 +304,26 @@ namespace Multiconfig.Tests
                 {
                     form.SetDefaults();
                     UserControlKt4Pressure pressure = Ui.Page<UserControlKt4Pressure>(form);
-                    Find<CheckBox>(pressure, "checkBoxPressureEn").Checked = true;
-                    Find<ComboBox>(pressure, "comboBoxClimatId").SelectedIndex = 2;
-                    Assert.True(Find<CheckBox>(pressure, "checkBoxBlockClimat").Visible);
-                    Find<CheckBox>(pressure, "checkBoxBlockClimat").Checked = true;
+                    Ui.Find<CheckBox>(pressure, "checkBoxPressureEn").Checked = true;
+                    Ui.Find<ComboBox>(pressure, "comboBoxClimatId").SelectedIndex = 2;
+                    Assert.True(Ui.Find<CheckBox>(pressure, "checkBoxBlockClimat").Visible);
+                    Ui.Find<CheckBox>(pressure, "checkBoxBlockClimat").Checked = true;
                     Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
-                    Assert.Equal(new byte[] { 1 }, Stored(form, IproDevice.ParameterGroup.Climat, 0, 2, 17));
-                    Assert.Equal(new byte[] { 2 }, Stored(form, IproDevice.ParameterGroup.Pressure, 0, 1, 0));
+                    Assert.Equal(new byte[] { 1 }, Ui.Stored(form, IproDevice.ParameterGroup.Climat, 0, 2, 17));
+                    Assert.Equal(new byte[] { 2 }, Ui.Stored(form, IproDevice.ParameterGroup.Pressure, 0, 1, 0));
                 }
                 using (FormMain form = Ui.Window("Котелок-4", device.PortName))
                 {
                     Assert.Empty(Ui.Answering(() => Assert.True(form.ReadDevice())));
                     UserControlKt4Pressure pressure = Ui.Page<UserControlKt4Pressure>(form);
-                    Assert.Equal(2, Find<ComboBox>(pressure, "comboBoxClimatId").SelectedIndex);
-                    Assert.True(Find<CheckBox>(pressure, "checkBoxBlockClimat").Checked);
+                    Assert.Equal(2, Ui.Find<ComboBox>(pressure, "comboBoxClimatId").SelectedIndex);
+                    Assert.True(Ui.Find<CheckBox>(pressure, "checkBoxBlockClimat").Checked);
 
-                    Find<ComboBox>(pressure, "comboBoxClimatId").SelectedIndex = 1;
+                    Ui.Find<ComboBox>(pressure, "comboBoxClimatId").SelectedIndex = 1;
                     Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
-                    Assert.Equal(new byte[] { 1 }, Stored(form, IproDevice.ParameterGroup.Climat, 0, 1, 17));
-                    Assert.Equal(new byte[] { 0 }, Stored(form, IproDevice.ParameterGroup.Climat, 0, 2, 17));
-                    Assert.Equal(new byte[] { 1 }, Stored(form, IproDevice.ParameterGroup.Pressure, 0, 1, 0));
+                    Assert.Equal(new byte[] { 1 }, Ui.Stored(form, IproDevice.ParameterGroup.Climat, 0, 1, 17));
+                    Assert.Equal(new byte[] { 0 }, Ui.Stored(form, IproDevice.ParameterGroup.Climat, 0, 2, 17));
+                    Assert.Equal(new byte[] { 1 }, Ui.Stored(form, IproDevice.ParameterGroup.Pressure, 0, 1, 0));
                 }
             }
         }
@@ -361,7 +335,7 @@ namespace Multiconfig.Tests
             using (FormMain form = Ui.Window("Котелок-4", device.PortName))
             {
                 UserControlKtTherm therm = Ui.Page<UserControlKtTherm>(form);
-                NumericUpDown bottom = Find<NumericUpDown>(therm, "numericUpDownCriticalBottom"), top = Find<NumericUpDown>(therm, "numericUpDownCriticalTop");
+                NumericUpDown bottom = Ui.Find<NumericUpDown>(therm, "numericUpDownCriticalBottom"), top = Ui.Find<NumericUpDown>(therm, "numericUpDownCriticalTop");
                 top.Value = 20;
                 bottom.Value = 25;
                 Assert.Equal(25, top.Value);
@@ -369,21 +343,21 @@ namespace Multiconfig.Tests
                 Assert.Equal(10, bottom.Value);
 
                 string[] notify = { "checkBoxNotify1", "checkBoxNotify2", "checkBoxNotify3", "checkBoxNotify4", "checkBoxNotify5" };
-                Find<CheckBox>(therm, "checkBoxNotify").Checked = true;
-                Assert.All(notify, n => Assert.True(Find<CheckBox>(therm, n).Checked));
-                Find<CheckBox>(therm, "checkBoxNotify").Checked = false;
-                Assert.All(notify, n => Assert.False(Find<CheckBox>(therm, n).Checked));
-                Find<CheckBox>(therm, "checkBoxNotify").Checked = true;
+                Ui.Find<CheckBox>(therm, "checkBoxNotify").Checked = true;
+                Assert.All(notify, n => Assert.True(Ui.Find<CheckBox>(therm, n).Checked));
+                Ui.Find<CheckBox>(therm, "checkBoxNotify").Checked = false;
+                Assert.All(notify, n => Assert.False(Ui.Find<CheckBox>(therm, n).Checked));
+                Ui.Find<CheckBox>(therm, "checkBoxNotify").Checked = true;
 
-                Find<CheckBox>(therm, "checkBoxActivate").Checked = true;
+                Ui.Find<CheckBox>(therm, "checkBoxActivate").Checked = true;
                 Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
-                Assert.Equal(new byte[] { 0x1F }, Stored(form, IproDevice.ParameterGroup.ThermWr, 0, 1, 1));
+                Assert.Equal(new byte[] { 0x1F }, Ui.Stored(form, IproDevice.ParameterGroup.ThermWr, 0, 1, 1));
                 Assert.Empty(Ui.Answering(() => Assert.True(form.ReadDevice())));
-                Assert.True(Find<CheckBox>(therm, "checkBoxNotify").Checked);
-                Label value = Find<Label>(therm, "labelValue");
+                Assert.True(Ui.Find<CheckBox>(therm, "checkBoxNotify").Checked);
+                Label value = Ui.Find<Label>(therm, "labelValue");
                 Assert.True(value.Visible);
                 Assert.Equal("Текущее значение: " + 21.5f.ToString("+0.0") + "°C", value.Text);
-                Assert.False(Find<Label>(Ui.Page<UserControlKtTherm>(form, 1), "labelValue").Visible);
+                Assert.False(Ui.Find<Label>(Ui.Page<UserControlKtTherm>(form, 1), "labelValue").Visible);
             }
         }
 
@@ -396,9 +370,9 @@ namespace Multiconfig.Tests
                 using (FormMain form = Ui.Window("Котелок-4", device.PortName))
                 {
                     UserControlKtThermRf therm = Ui.Page<UserControlKtThermRf>(form, 1);
-                    Find<CheckBox>(therm, "checkBoxActivate").Checked = true;
-                    Assert.DoesNotContain(Ui.Answering(() => Find<Button>(therm, "buttonRead").PerformClick(), f => { }), t => t.Contains("неудачно"));
-                    code = Find<TextBox>(therm, "textBoxSensorCode").Text;
+                    Ui.Find<CheckBox>(therm, "checkBoxActivate").Checked = true;
+                    Assert.DoesNotContain(Ui.Answering(() => Ui.Find<Button>(therm, "buttonRead").PerformClick(), f => { }), t => t.Contains("неудачно"));
+                    code = Ui.Find<TextBox>(therm, "textBoxSensorCode").Text;
                     Assert.Matches("^[0-9A-F]{2}(-[0-9A-F]{2}){3}$", code);
                     Assert.Contains(code.Substring(0, 7), Globals.RfCodes);
                     Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
@@ -406,7 +380,7 @@ namespace Multiconfig.Tests
                 using (FormMain form = Ui.Window("Котелок-4", device.PortName))
                 {
                     Assert.Empty(Ui.Answering(() => Assert.True(form.ReadDevice())));
-                    Assert.Equal(code, Find<TextBox>(Ui.Page<UserControlKtThermRf>(form, 1), "textBoxSensorCode").Text);
+                    Assert.Equal(code, Ui.Find<TextBox>(Ui.Page<UserControlKtThermRf>(form, 1), "textBoxSensorCode").Text);
                 }
             }
         }
@@ -418,14 +392,14 @@ namespace Multiconfig.Tests
             using (FormMain form = Ui.Window("Котелок-4", device.PortName))
             {
                 UserControlKt4Outputs outputs = Ui.Page<UserControlKt4Outputs>(form);
-                Ui.Choose(Find<ComboBox>(outputs, "comboBoxRf1"), 1);
-                Ui.Choose(Find<ComboBox>(outputs, "comboBoxRf2"), 2);
-                string code1 = Find<TextBox>(outputs, "textBoxRfCode1").Text, code2 = Find<TextBox>(outputs, "textBoxRfCode2").Text;
+                Ui.Choose(Ui.Find<ComboBox>(outputs, "comboBoxRf1"), 1);
+                Ui.Choose(Ui.Find<ComboBox>(outputs, "comboBoxRf2"), 2);
+                string code1 = Ui.Find<TextBox>(outputs, "textBoxRfCode1").Text, code2 = Ui.Find<TextBox>(outputs, "textBoxRfCode2").Text;
                 Assert.Matches("^[0-9A-F]{2}-[0-9A-F]{2}-[0-9A-F]0-[0-9A-F]{2}$", code1);
                 Assert.NotEqual(code1.Substring(0, 7), code2.Substring(0, 7));
                 Assert.Contains(code2.Substring(0, 7), Globals.RfCodes);
-                Ui.Choose(Find<ComboBox>(outputs, "comboBoxRf1"), 3);
-                Assert.Equal(code1, Find<TextBox>(outputs, "textBoxRfCode1").Text);
+                Ui.Choose(Ui.Find<ComboBox>(outputs, "comboBoxRf1"), 3);
+                Assert.Equal(code1, Ui.Find<TextBox>(outputs, "textBoxRfCode1").Text);
 
                 byte[] head = new byte[] { 3 }.Concat(code1.Split('-').Take(3).Select(b => Convert.ToByte(b, 16))).ToArray();
                 Ui.Find<RadioButton>(outputs, "radioButtonRf1").Checked = true;
@@ -433,8 +407,8 @@ namespace Multiconfig.Tests
                 byte[] commands = { 2, 1, 0 };
                 for (int i = 0; i < 3; i++)
                 {
-                    Assert.Empty(Ui.Answering(() => Find<Button>(outputs, buttons[i]).PerformClick()));
-                    Assert.Equal(head.Concat(new[] { commands[i] }), Stored(form, IproDevice.ParameterGroup.OutRf, 0, 1, 3));
+                    Assert.Empty(Ui.Answering(() => Ui.Find<Button>(outputs, buttons[i]).PerformClick()));
+                    Assert.Equal(head.Concat(new[] { commands[i] }), Ui.Stored(form, IproDevice.ParameterGroup.OutRf, 0, 1, 3));
                 }
             }
         }
@@ -446,10 +420,10 @@ namespace Multiconfig.Tests
             using (FormMain form = Ui.Window("Котелок-4", device.PortName))
             {
                 UserControlKt4Outputs outputs = Ui.Page<UserControlKt4Outputs>(form);
-                Ui.Choose(Find<ComboBox>(outputs, "comboBoxRf1"), 1);
-                TextBox code = Find<TextBox>(outputs, "textBoxRfCode1");
+                Ui.Choose(Ui.Find<ComboBox>(outputs, "comboBoxRf1"), 1);
+                TextBox code = Ui.Find<TextBox>(outputs, "textBoxRfCode1");
                 string fresh = code.Text;
-                List<string> texts = Ui.Answering(() => Find<Button>(outputs, "buttonCopy").PerformClick(), f => { });
+                List<string> texts = Ui.Answering(() => Ui.Find<Button>(outputs, "buttonCopy").PerformClick(), f => { });
                 Assert.DoesNotContain(texts, t => t.Contains("неудачно"));
                 Assert.NotEqual(fresh, code.Text);
                 Assert.Matches("^[0-9A-F]{2}(-[0-9A-F]{2}){3}$", code.Text);
@@ -463,15 +437,15 @@ namespace Multiconfig.Tests
             using (FormMain form = Ui.Window("Котелок-4M"))
             {
                 UserControlKtGasZone gas = Ui.Page<UserControlKtGasZone>(form);
-                Find<TabControl>(form, "tabControlPages").SelectedTab = (TabPage)gas.Parent;
-                Find<CheckBox>(gas, "checkBoxEnable").Checked = true;
-                Assert.True(Find<Panel>(gas, "panelControl").Visible);
-                ComboBox out1 = Find<ComboBox>(gas, "comboBoxOut1"), out2 = Find<ComboBox>(gas, "comboBoxOut2");
+                Ui.Find<TabControl>(form, "tabControlPages").SelectedTab = (TabPage)gas.Parent;
+                Ui.Find<CheckBox>(gas, "checkBoxEnable").Checked = true;
+                Assert.True(Ui.Find<Panel>(gas, "panelControl").Visible);
+                ComboBox out1 = Ui.Find<ComboBox>(gas, "comboBoxOut1"), out2 = Ui.Find<ComboBox>(gas, "comboBoxOut2");
                 Ui.Choose(out1, 1);
                 Assert.Equal(new[] { "\"Реле 1\" используется для выхода №1" }, Ui.Answering(() => Ui.Choose(out2, 1)));
                 Assert.Equal(0, out2.SelectedIndex);
-                Find<CheckBox>(gas, "checkBoxEnable").Checked = false;
-                Assert.False(Find<Panel>(gas, "panelControl").Visible);
+                Ui.Find<CheckBox>(gas, "checkBoxEnable").Checked = false;
+                Assert.False(Ui.Find<Panel>(gas, "panelControl").Visible);
             }
         }
 
@@ -482,21 +456,21 @@ namespace Multiconfig.Tests
             using (FormMain form = Ui.Window("Котелок-4", device.PortName))
             {
                 UserControlKtGsm gsm = Ui.Page<UserControlKtGsm>(form);
-                Assert.Equal("нет информации", Find<Label>(gsm, "labelRssi").Text);
-                Find<Button>(gsm, "buttonRssi").PerformClick();
-                Assert.Equal("70%", Find<Label>(gsm, "labelRssi").Text);
-                Assert.True(Find<Panel>(form, "panelTop").Enabled); // окно снова доступно
+                Assert.Equal("нет информации", Ui.Find<Label>(gsm, "labelRssi").Text);
+                Ui.Find<Button>(gsm, "buttonRssi").PerformClick();
+                Assert.Equal("70%", Ui.Find<Label>(gsm, "labelRssi").Text);
+                Assert.True(Ui.Find<Panel>(form, "panelTop").Enabled); // окно снова доступно
 
-                ComboBox provider = Find<ComboBox>(gsm, "comboBoxOperator");
+                ComboBox provider = Ui.Find<ComboBox>(gsm, "comboBoxOperator");
                 provider.SelectedIndex = 1;
-                Assert.Equal("internet.mts.ru", Find<TextBox>(gsm, "textBoxApn").Text);
-                Assert.Equal("*100#", Find<TextBox>(gsm, "textBoxBalance").Text);
-                Assert.False(Find<TextBox>(gsm, "textBoxApn").Enabled);
+                Assert.Equal("internet.mts.ru", Ui.Find<TextBox>(gsm, "textBoxApn").Text);
+                Assert.Equal("*100#", Ui.Find<TextBox>(gsm, "textBoxBalance").Text);
+                Assert.False(Ui.Find<TextBox>(gsm, "textBoxApn").Enabled);
                 provider.SelectedIndex = 2;
-                Assert.Equal("internet.beeline.ru", Find<TextBox>(gsm, "textBoxApn").Text);
+                Assert.Equal("internet.beeline.ru", Ui.Find<TextBox>(gsm, "textBoxApn").Text);
                 provider.SelectedIndex = 0;
-                Assert.Equal("", Find<TextBox>(gsm, "textBoxApn").Text);
-                Assert.True(Find<TextBox>(gsm, "textBoxApn").Enabled);
+                Assert.Equal("", Ui.Find<TextBox>(gsm, "textBoxApn").Text);
+                Assert.True(Ui.Find<TextBox>(gsm, "textBoxApn").Enabled);
             }
         }
     }

@@ -35,20 +35,6 @@ namespace Multiconfig.Tests
             return (ToolStripMenuItem)page.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
         }
 
-        // Параметр, как его хранит устройство
-        private static byte[] Stored(FormMain form, IproDevice.ParameterGroup group, int a, int b, int c)
-        {
-            form.Device.Open();
-            try
-            {
-                return form.Device.GetParameter(group, a, b, c);
-            }
-            finally
-            {
-                form.Device.Close();
-            }
-        }
-
         // Вкладка главного окна, как щелчком: кнопки на ней становятся доступны
         private static FormMain Tab(FormMain form, int index)
         {
@@ -318,7 +304,7 @@ namespace Multiconfig.Tests
                     Assert.False(saving.Enabled);
                     Assert.Equal(0, saving.SelectedIndex);
                     Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
-                    Assert.Equal(new byte[] { 1, 0 }, Stored(form, IproDevice.ParameterGroup.Users, 0, 0, 4));
+                    Assert.Equal(new byte[] { 1, 0 }, Ui.Stored(form, IproDevice.ParameterGroup.Users, 0, 0, 4));
                 }
                 using (FormMain form = Ui.Window("Шлагбаум", device.PortName))
                 {
@@ -343,8 +329,8 @@ namespace Multiconfig.Tests
                 string code = Ui.Find<TextBox>(remotes, "textBoxCode").Text;
                 Assert.Matches("^[0-9A-F]{2}(-[0-9A-F]{2}){3}$", code);
                 Assert.Equal("PT2262", Ui.Find<Label>(remotes, "labelType").Text);
-                Assert.Equal(new byte[] { 0 }, Stored(form, IproDevice.ParameterGroup.Remotes, 0, 0, 0));
-                Assert.Null(Stored(form, IproDevice.ParameterGroup.RF, 0, 0, 1));
+                Assert.Equal(new byte[] { 0 }, Ui.Stored(form, IproDevice.ParameterGroup.Remotes, 0, 0, 0));
+                Assert.Null(Ui.Stored(form, IproDevice.ParameterGroup.RF, 0, 0, 1));
 
                 Ui.Find<Button>(remotes, "buttonCheck").PerformClick();
                 Assert.Empty(list.SelectedRows);
@@ -406,9 +392,9 @@ namespace Multiconfig.Tests
                         Ui.Choose(button1, 1);
                         Ui.Choose(Ui.Find<ComboBox>(remotes, "comboBoxOut4"), 2);
                         Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
-                        Assert.Equal(new byte[] { 0, 0, 1, 0, 3, 0 }, Stored(form, IproDevice.ParameterGroup.Remotes, 0, 0, 4));
-                        Assert.Equal(new byte[] { 0, 0, 2, 0, 3, 0 }, Stored(form, IproDevice.ParameterGroup.Remotes, 0, 0, 5));
-                        Assert.Equal(protocol == "3", Stored(form, IproDevice.ParameterGroup.Remotes, 0, 0, 103) != null);
+                        Assert.Equal(new byte[] { 0, 0, 1, 0, 3, 0 }, Ui.Stored(form, IproDevice.ParameterGroup.Remotes, 0, 0, 4));
+                        Assert.Equal(new byte[] { 0, 0, 2, 0, 3, 0 }, Ui.Stored(form, IproDevice.ParameterGroup.Remotes, 0, 0, 5));
+                        Assert.Equal(protocol == "3", Ui.Stored(form, IproDevice.ParameterGroup.Remotes, 0, 0, 103) != null);
                     }
                     using (FormMain form = Ui.Window("Шлагбаум", device.PortName))
                     {
@@ -441,7 +427,7 @@ namespace Multiconfig.Tests
                 foreach (var button in new[] { Tuple.Create("buttonRfPair", 2), Tuple.Create("buttonRfOn", 1), Tuple.Create("buttonRfOff", 0) })
                 {
                     Assert.Empty(Ui.Answering(() => Ui.Find<Button>(outputs, button.Item1).PerformClick()));
-                    Assert.Equal(head.Concat(new[] { (byte)button.Item2 }), Stored(form, IproDevice.ParameterGroup.OutRf, 0, 2, 3));
+                    Assert.Equal(head.Concat(new[] { (byte)button.Item2 }), Ui.Stored(form, IproDevice.ParameterGroup.OutRf, 0, 2, 3));
                 }
             }
         }
@@ -461,10 +447,10 @@ namespace Multiconfig.Tests
                 Assert.Matches("^[0-9A-F]{2}(-[0-9A-F]{2}){3}$", code.Text);
                 Assert.NotEqual(fresh, code.Text);
                 Assert.Contains(code.Text.Substring(0, 7), Globals.RfCodes);
-                Assert.Equal(new byte[] { 0 }, Stored(form, IproDevice.ParameterGroup.OutRf, 0, 0, 0));
+                Assert.Equal(new byte[] { 0 }, Ui.Stored(form, IproDevice.ParameterGroup.OutRf, 0, 0, 0));
 
                 Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
-                Assert.Equal(code.Text.Split('-').Select(x => Convert.ToByte(x, 16)), Stored(form, IproDevice.ParameterGroup.OutRf, 0, 4, 2));
+                Assert.Equal(code.Text.Split('-').Select(x => Convert.ToByte(x, 16)), Ui.Stored(form, IproDevice.ParameterGroup.OutRf, 0, 4, 2));
             }
         }
 
@@ -486,7 +472,7 @@ namespace Multiconfig.Tests
                         Ui.Find<RadioButton>(zone, "radioButton" + slot).Checked = true;
                         Assert.All(Ui.Answering(() => Ui.Find<Button>(zone, "buttonSensorRead").PerformClick(), f => { }), t => Assert.Equal("Ожидание кода", t));
                     }
-                    Assert.Equal(new byte[] { 0 }, Stored(form, IproDevice.ParameterGroup.Service, 0, 0, 0));
+                    Assert.Equal(new byte[] { 0 }, Ui.Stored(form, IproDevice.ParameterGroup.Service, 0, 0, 0));
                     string code1 = Ui.Find<TextBox>(zone, "textBoxSensorCode1").Text;
                     code2 = Ui.Find<TextBox>(zone, "textBoxSensorCode2").Text.Substring(0, 11);
                     Assert.Matches("^[0-9A-F]{2}(-[0-9A-F]{2}){3}", code1);

@@ -30,7 +30,7 @@ namespace Multiconfig.Tests
                     UserControlIp7Outputs outputs = Ui.Page<UserControlIp7Outputs>(form);
                     Ui.Find<TextBox>(outputs, "textBoxNameWr1").Text = "Котёл";
                     Ui.Choose(Ui.Find<ComboBox>(outputs, "comboBoxRf2"), 1);
-                    TurnPage(form);
+                    Ui.TurnPage(form);
                     UserControlIp7WiredZone wired = Ui.Page<UserControlIp7WiredZone>(form, 1);
                     Ui.Choose(Ui.Find<ComboBox>(wired, "comboBoxMode"), 1);
                     Ui.Find<TextBox>(wired, "textBoxMsg").Text = "Прихожая";
@@ -92,7 +92,7 @@ namespace Multiconfig.Tests
                 Ui.Find<TextBox>(Ui.Page<UserControlIp7WiredZone>(form, 1), "textBoxMsg").Text = "Гараж";
                 Ui.Find<TextBox>(Ui.Page<UserControlIp7WirelessZone>(form, 4), "textBoxMsg").Text = "Окно спальни";
 
-                TurnPage(form);
+                Ui.TurnPage(form);
 
                 foreach (ComboBox box in new[] {
                     Ui.Find<ComboBox>(Ui.Page<UserControlIp7WiredZone>(form), "comboBoxOut1"),
@@ -445,14 +445,6 @@ namespace Multiconfig.Tests
                     Assert.Equal("40001", Ui.Find<TextBox>(page, "textBoxSurPort1").Text);
                 }
             }
-        }
-
-        // Переход на другую вкладку и обратно: главное окно раздаёт выходы и названия зон
-        private static void TurnPage(FormMain form)
-        {
-            TabControl tabs = Ui.Find<TabControl>(form, "tabControlPages");
-            tabs.SelectedIndex = 1;
-            tabs.SelectedIndex = 0;
         }
 
         // Нажимает кнопку обучения страницы; окно ожидания кода закрывается само, когда код пойман

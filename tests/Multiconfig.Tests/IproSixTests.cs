@@ -20,7 +20,7 @@ namespace Multiconfig.Tests
             {
                 using (FormMain form = Ui.Window("ИПРо-6A", device.PortName))
                 {
-                    AssertStacked(form);
+                    Ui.AssertStacked(form);
                     form.SetDefaults();
                     UserControlIpOldCommon common = Ui.Page<UserControlIpOldCommon>(form);
                     Ui.Find<NumericUpDown>(common, "numericUpDownDelayArm").Value = 30;
@@ -75,7 +75,7 @@ namespace Multiconfig.Tests
             {
                 using (FormMain form = Ui.Window("ИПРо-6B", device.PortName))
                 {
-                    AssertStacked(form);
+                    Ui.AssertStacked(form);
                     form.SetDefaults();
                     Ui.Find<CheckBox>(Ui.Page<UserControlIpOldCommon>(form), "checkBoxNotifyPwr").Checked = false;
                     UserControlIp6bGsm gsm = Ui.Page<UserControlIp6bGsm>(form);
@@ -168,7 +168,7 @@ namespace Multiconfig.Tests
                     foreach (var button in new[] { Tuple.Create("buttonConnect", 2), Tuple.Create("buttonOn", 1), Tuple.Create("buttonOff", 0) })
                     {
                         Assert.Empty(Ui.Answering(() => Ui.Find<Button>(outputs, button.Item1).PerformClick()));
-                        Assert.Equal(new byte[] { 3 }.Concat(bytes).Concat(new[] { (byte)button.Item2 }), Sent(form, 2));
+                        Assert.Equal(new byte[] { 3 }.Concat(bytes).Concat(new[] { (byte)button.Item2 }), Ui.Stored(form, IproDevice.ParameterGroup.OutRf, 0, 2, 3));
                     }
                     form.SaveConfig(saved);
                 }
@@ -230,82 +230,9 @@ namespace Multiconfig.Tests
             }
         }
 
-        // Журнал событий ИПРо-6B: считать, сохранить в файл, очистить
-        [Fact]
-        public void EventLogReadsSavesAndClears()
-        {
-            string csv = Path.Combine(Path.GetTempPath(), "multiconfig-log-" + Guid.NewGuid().ToString("N") + ".csv");
-            using (StandIn device = new StandIn(6, "--fw", "B.2.0"))
-            using (FormMain form = Ui.Window("ИПРо-6B", device.PortName))
-            {
-                UserControlLogger log = Ui.Page<UserControlLogger>(form);
-                DataGridView grid = Ui.Find<DataGridView>(log, "dataGridView1");
-                Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
-                Ui.Find<TabControl>(form, "tabControlPages").SelectedTab = (TabPage)log.Parent;
-                Assert.Equal("Журнал событий", log.Parent.Text);
-
-                Assert.Equal(new List<string> { "Журнал считан успешно" }, ReadLog(form, log));
-                Assert.True(Rows(grid) > 10);
-                Assert.Equal("Включение питания", grid[6, 0].Value);
-
-                List<string> texts = Ui.Answering(() => Ui.Find<Button>(log, "buttonSave").PerformClick(), Ui.AnswerFile(csv));
-                Assert.Equal("Журнал сохранен успешно", texts.Last());
-                Assert.Contains("Включение питания", File.ReadAllText(csv, Encoding.GetEncoding(1251)));
-
-                Assert.Equal(3, Ui.Answering(() => Ui.Find<Button>(log, "buttonClear").PerformClick(), DialogResult.Yes).Count);
-                Assert.Equal(new List<string> { "Журнал считан успешно" }, ReadLog(form, log));
-                Assert.Equal(0, Rows(grid));
-            }
-            File.Delete(csv);
-        }
-
-        // Страницы вкладки "Настройки" идут одна под другой, не перекрывая друг друга
-        private static void AssertStacked(FormMain form)
-        {
-            List<Control> pages = form.Modules.Cast<Control>().Where(c => c.Dock != DockStyle.Fill).OrderBy(c => c.Top).ToList();
-            for (int i = 1; i < pages.Count; i++)
-                Assert.True(pages[i].Top >= pages[i - 1].Bottom, pages[i].Name + " перекрывает " + pages[i - 1].Name);
-        }
-
         private static UserControl Outputs(FormMain form)
         {
             return (UserControl)form.Modules.First(m => m is UserControlIp6aOutputsRf || m is UserControlIp6bOutputsRf);
-        }
-
-        // Что устройство получило командой выхода id (OutRf 0,id,3)
-        private static byte[] Sent(FormMain form, int id)
-        {
-            form.Device.Open();
-            try
-            {
-                return form.Device.GetParameter(IproDevice.ParameterGroup.OutRf, 0, id, 3);
-            }
-            finally
-            {
-                form.Device.Close();
-            }
-        }
-
-        // Кнопка "Считать" журнала работает в своем потоке: ждем ее итога в строке состояния и освобождения окна
-        private static List<string> ReadLog(FormMain form, UserControlLogger log)
-        {
-            return Ui.Answering(() =>
-            {
-                form.UpdateStatus("Журнал");
-                Ui.Find<Button>(log, "buttonRead").PerformClick();
-                DateTime until = DateTime.Now.AddSeconds(10);
-                while (DateTime.Now < until && !(Ui.Status(form) == "Журнал считан успешно" && form.LockControl()))
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(20);
-                }
-                form.UnlockControl();
-            });
-        }
-
-        private static int Rows(DataGridView grid)
-        {
-            return grid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow);
         }
     }
 }

@@ -27,7 +27,7 @@ namespace Multiconfig.Tests
             Ui.Choose(Ui.Find<ComboBox>(outputs, "comboBoxRf3"), 2);
             Ui.Find<TextBox>(outputs, "textBoxRfName3").Text = "Розетка кухни";
             Ui.Find<TextBox>(outputs, "textBoxNameWr1").Text = "Свет";
-            TurnPage(form);
+            Ui.TurnPage(form);
 
             UserControlIp2WiredZone wired = Ui.Page<UserControlIp2WiredZone>(form, 1);
             Ui.Choose(Ui.Find<ComboBox>(wired, "comboBoxMode"), multizone ? 3 : 1);
@@ -94,34 +94,12 @@ namespace Multiconfig.Tests
             Assert.Contains("Розетка кухни", File.ReadAllText(read));
         }
 
-        // Значение параметра, как его хранит устройство
-        private static byte[] Stored(FormMain form, IproDevice.ParameterGroup group, int a, int b, int c)
-        {
-            form.Device.Open();
-            try
-            {
-                return form.Device.GetParameter(group, a, b, c);
-            }
-            finally
-            {
-                form.Device.Close();
-            }
-        }
-
         // Обучение кнопкой страницы: окно ожидания кода закрывается само, когда код пойман; других окон нет
         private static void Learn(Button button)
         {
             List<string> texts = Ui.Answering(() => button.PerformClick(), f => { });
             Assert.NotEmpty(texts);
             Assert.All(texts, t => Assert.Equal("Ожидание кода", t));
-        }
-
-        // Переход на другую вкладку и обратно: окно раздаёт выходы и названия зон
-        private static void TurnPage(FormMain form)
-        {
-            TabControl tabs = Ui.Find<TabControl>(form, "tabControlPages");
-            tabs.SelectedIndex = 1;
-            tabs.SelectedIndex = 0;
         }
 
         [Fact]
@@ -136,7 +114,7 @@ namespace Multiconfig.Tests
                 UserControlIp2WiredZone wired = Ui.Page<UserControlIp2WiredZone>(form);
                 Ui.Find<TextBox>(Ui.Page<UserControlIp2WiredZone>(form, 1), "textBoxMsg").Text = "Гараж";
                 Ui.Find<TextBox>(Ui.Page<UserControlIp2WirelessZone>(form, 9), "textBoxMsg").Text = "Чердак";
-                TurnPage(form);
+                Ui.TurnPage(form);
 
                 ComboBox zoneOut = Ui.Find<ComboBox>(wired, "comboBoxOut1");
                 Assert.Contains("Котёл", zoneOut.Items.Cast<string>());
@@ -149,7 +127,7 @@ namespace Multiconfig.Tests
                 // выход, выбранный в зоне, отключают на странице выходов: зона о нём сообщает и забывает его
                 Ui.Choose(zoneOut, zoneOut.Items.IndexOf("Котёл"));
                 Ui.Choose(Ui.Find<ComboBox>(outputs, "comboBoxRf5"), 0);
-                string message = Assert.Single(Ui.Answering(() => TurnPage(form)));
+                string message = Assert.Single(Ui.Answering(() => Ui.TurnPage(form)));
                 Assert.StartsWith("Был отключен беспроводной выход №5", message);
                 Assert.Equal(0, zoneOut.SelectedIndex);
                 Assert.DoesNotContain("Котёл", zoneOut.Items.Cast<string>());
@@ -180,7 +158,7 @@ namespace Multiconfig.Tests
                     Ui.Choose(Ui.Find<ComboBox>(outputs, "comboBoxRf1"), 2);
                     Assert.Equal(code1, Ui.Find<TextBox>(outputs, "textBoxRfCode1").Text);
                     Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
-                    Assert.Equal(new byte[] { 2 }, Stored(form, IproDevice.ParameterGroup.OutRf, 0, 1, 0));
+                    Assert.Equal(new byte[] { 2 }, Ui.Stored(form, IproDevice.ParameterGroup.OutRf, 0, 1, 0));
                 }
                 using (FormMain form = Ui.Window("ИПРо-2", device.PortName))
                 {
@@ -209,7 +187,7 @@ namespace Multiconfig.Tests
                 foreach (var button in new[] { Tuple.Create("buttonRfPair", 2), Tuple.Create("buttonRfOn", 1), Tuple.Create("buttonRfOff", 0) })
                 {
                     Assert.Empty(Ui.Answering(() => Ui.Find<Button>(outputs, button.Item1).PerformClick()));
-                    Assert.Equal(new byte[] { 2, code[0], code[1], code[2], (byte)button.Item2 }, Stored(form, IproDevice.ParameterGroup.OutRf, 0, 2, 3));
+                    Assert.Equal(new byte[] { 2, code[0], code[1], code[2], (byte)button.Item2 }, Ui.Stored(form, IproDevice.ParameterGroup.OutRf, 0, 2, 3));
                 }
             }
         }
@@ -232,10 +210,10 @@ namespace Multiconfig.Tests
                 Assert.NotEqual(generated, codeBox.Text);
                 Assert.Equal(Color.Green, codeBox.BackColor);
                 Assert.Contains(codeBox.Text.Substring(0, 7), Globals.RfCodes);
-                Assert.Null(Stored(form, IproDevice.ParameterGroup.RF, 0, 0, 1));   // режим обучения выключен
+                Assert.Null(Ui.Stored(form, IproDevice.ParameterGroup.RF, 0, 0, 1));   // режим обучения выключен
 
                 Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
-                Assert.Equal(codeBox.Text, BitConverter.ToString(Stored(form, IproDevice.ParameterGroup.OutRf, 0, 3, 2)));
+                Assert.Equal(codeBox.Text, BitConverter.ToString(Ui.Stored(form, IproDevice.ParameterGroup.OutRf, 0, 3, 2)));
             }
         }
 
@@ -271,7 +249,7 @@ namespace Multiconfig.Tests
                     Assert.Equal("", Ui.Find<TextBox>(zone, "textBoxSensorName3").Text);
                     Assert.DoesNotContain(code.Substring(0, 7), Globals.RfCodes);
                     Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
-                    Assert.Equal(new byte[4], Stored(form, IproDevice.ParameterGroup.ZoneRf, 2, 3, 2));
+                    Assert.Equal(new byte[4], Ui.Stored(form, IproDevice.ParameterGroup.ZoneRf, 2, 3, 2));
                 }
             }
         }
@@ -369,8 +347,8 @@ namespace Multiconfig.Tests
                 Assert.Equal(0, out2.SelectedIndex);
 
                 Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
-                Assert.Equal(new byte[] { 0, 2, 0, 1, 0 }, Stored(form, IproDevice.ParameterGroup.ZoneWr, 2, 0, 3));
-                Assert.Equal(new byte[5], Stored(form, IproDevice.ParameterGroup.ZoneWr, 2, 0, 4));
+                Assert.Equal(new byte[] { 0, 2, 0, 1, 0 }, Ui.Stored(form, IproDevice.ParameterGroup.ZoneWr, 2, 0, 3));
+                Assert.Equal(new byte[5], Ui.Stored(form, IproDevice.ParameterGroup.ZoneWr, 2, 0, 4));
             }
         }
 
@@ -393,9 +371,9 @@ namespace Multiconfig.Tests
                     Ui.Find<NumericUpDown>(zone, "numericUpDownCriticalTop").Value = 28;
                     Ui.Find<CheckBox>(zone, "checkBoxNotify2").Checked = false;
                     Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
-                    Assert.Equal(new byte[] { 1 }, Stored(form, IproDevice.ParameterGroup.ThermWr, 0, 1, 0));
-                    Assert.Equal(new byte[] { 0 }, Stored(form, IproDevice.ParameterGroup.ThermWr, 0, 2, 0));
-                    Assert.Equal(new byte[] { 0x1D }, Stored(form, IproDevice.ParameterGroup.ThermWr, 0, 1, 1));
+                    Assert.Equal(new byte[] { 1 }, Ui.Stored(form, IproDevice.ParameterGroup.ThermWr, 0, 1, 0));
+                    Assert.Equal(new byte[] { 0 }, Ui.Stored(form, IproDevice.ParameterGroup.ThermWr, 0, 2, 0));
+                    Assert.Equal(new byte[] { 0x1D }, Ui.Stored(form, IproDevice.ParameterGroup.ThermWr, 0, 1, 1));
                 }
                 using (FormMain form = Ui.Window("ИПРо-3", device.PortName))
                 {
@@ -442,7 +420,7 @@ namespace Multiconfig.Tests
                     Assert.Equal("", Ui.Find<Label>(remotes, "labelRm4").Text);
                     Assert.DoesNotContain(code.Substring(0, 7), Globals.RfCodes);
                     Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
-                    Assert.Equal(new byte[4], Stored(form, IproDevice.ParameterGroup.Remotes, 0, 4, 1));
+                    Assert.Equal(new byte[4], Ui.Stored(form, IproDevice.ParameterGroup.Remotes, 0, 4, 1));
                 }
             }
         }
@@ -458,15 +436,15 @@ namespace Multiconfig.Tests
                     UserControlIp7Outputs outputs = Ui.Page<UserControlIp7Outputs>(form);
                     Ui.Choose(Ui.Find<ComboBox>(outputs, "comboBoxRf2"), 1);
                     Ui.Find<TextBox>(outputs, "textBoxRfName2").Text = "Ворота";
-                    TurnPage(form);
+                    Ui.TurnPage(form);
                     UserControlIp7Remotes remotes = Ui.Page<UserControlIp7Remotes>(form);
                     Ui.Choose(Ui.Find<ComboBox>(remotes, "comboBoxAction3"), 1);
                     Ui.Choose(Ui.Find<ComboBox>(remotes, "comboBoxOut3"), 5);
                     Ui.Find<NumericUpDown>(remotes, "numericUpDown3").Value = 10;
                     Ui.Choose(Ui.Find<ComboBox>(remotes, "comboBoxAction4"), 2);
                     Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
-                    Assert.Equal(new byte[] { 0, 1, 2, 0, 10, 0 }, Stored(form, IproDevice.ParameterGroup.Remotes, 0, 0, 4));
-                    Assert.Equal(new byte[] { 1 }, Stored(form, IproDevice.ParameterGroup.Remotes, 0, 0, 5));
+                    Assert.Equal(new byte[] { 0, 1, 2, 0, 10, 0 }, Ui.Stored(form, IproDevice.ParameterGroup.Remotes, 0, 0, 4));
+                    Assert.Equal(new byte[] { 1 }, Ui.Stored(form, IproDevice.ParameterGroup.Remotes, 0, 0, 5));
                 }
                 using (FormMain form = Ui.Window("ИПРо-3M", device.PortName))
                 {
@@ -480,7 +458,7 @@ namespace Multiconfig.Tests
                     // "Не использовать" при выбранном выходе: выход не передаётся и не сохраняется
                     Ui.Choose(Ui.Find<ComboBox>(remotes, "comboBoxAction3"), 0);
                     Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
-                    Assert.Equal(new byte[6], Stored(form, IproDevice.ParameterGroup.Remotes, 0, 0, 4));
+                    Assert.Equal(new byte[6], Ui.Stored(form, IproDevice.ParameterGroup.Remotes, 0, 0, 4));
                     string file = Path.GetTempFileName();
                     form.SaveConfig(file);
                     XmlDocument doc = new XmlDocument();
@@ -537,8 +515,8 @@ namespace Multiconfig.Tests
                     Assert.True(apn.Enabled);
                     apn.Text = "m2m.local";
                     Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
-                    Assert.Equal(new byte[] { 0 }, Stored(form, IproDevice.ParameterGroup.Gsm, 0, 1, 0));
-                    Assert.Equal("m2m.local\0", System.Text.Encoding.GetEncoding(1251).GetString(Stored(form, IproDevice.ParameterGroup.Gsm, 0, 1, 2)));
+                    Assert.Equal(new byte[] { 0 }, Ui.Stored(form, IproDevice.ParameterGroup.Gsm, 0, 1, 0));
+                    Assert.Equal("m2m.local\0", System.Text.Encoding.GetEncoding(1251).GetString(Ui.Stored(form, IproDevice.ParameterGroup.Gsm, 0, 1, 2)));
                 }
             }
         }

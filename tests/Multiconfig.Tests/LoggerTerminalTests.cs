@@ -43,11 +43,13 @@ namespace Multiconfig.Tests
                 Assert.True(grid.Rows.Count > 10);
                 Assert.Equal("Включение питания", grid.Rows[0].Cells["ColumnEvent"].Value);
 
-                string file = Path.GetTempFileName();
-                Assert.True(Ui.Page<UserControlLogger>(form).Save(file));
+                string file = Path.Combine(Path.GetTempPath(), "multiconfig-log-" + Guid.NewGuid().ToString("N") + ".csv");
+                texts = Ui.Answering(() => Ui.Find<Button>(Ui.Page<UserControlLogger>(form), "buttonSave").PerformClick(), Ui.AnswerFile(file));
+                Assert.Equal("Журнал сохранен успешно", texts[texts.Count - 1]);
                 string[] lines = File.ReadAllLines(file, Encoding.GetEncoding(1251));
                 Assert.Equal(grid.Rows.Count, lines.Length);
                 Assert.Contains(";Включение питания;", lines[0]);
+                File.Delete(file);
 
                 PressOnLog(form, "buttonClear", f => f.DialogResult = DialogResult.Yes, out texts);
                 Assert.Equal(3, texts.Count);

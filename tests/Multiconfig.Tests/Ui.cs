@@ -44,6 +44,36 @@ namespace Multiconfig.Tests
             return Find<StatusStrip>(form, "statusStrip").Items["toolStripStatusLabel"].Text;
         }
 
+        // Значение параметра, как его хранит устройство
+        public static byte[] Stored(FormMain form, IproDevice.ParameterGroup group, int a, int b, int c)
+        {
+            form.Device.Open();
+            try
+            {
+                return form.Device.GetParameter(group, a, b, c);
+            }
+            finally
+            {
+                form.Device.Close();
+            }
+        }
+
+        // Переход на другую вкладку и обратно: окно раздаёт выходы и названия зон
+        public static void TurnPage(FormMain form)
+        {
+            TabControl tabs = Find<TabControl>(form, "tabControlPages");
+            tabs.SelectedIndex = 1;
+            tabs.SelectedIndex = 0;
+        }
+
+        // Страницы вкладки "Настройки" идут одна под другой, не перекрывая друг друга
+        public static void AssertStacked(FormMain form)
+        {
+            List<Control> pages = form.Modules.Cast<Control>().Where(c => c.Dock != DockStyle.Fill).OrderBy(c => c.Top).ToList();
+            for (int i = 1; i < pages.Count; i++)
+                Assert.True(pages[i].Top >= pages[i - 1].Bottom, pages[i].Name + " перекрывает " + pages[i - 1].Name);
+        }
+
         // Выполняет действие, отвечая answer на каждое модальное окно; возвращает их тексты
         public static List<string> Answering(Action action, DialogResult answer = DialogResult.OK)
         {
