@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -10,39 +9,10 @@ namespace Multiconfig.Tests
     // Котелок-3 / 4 / 4A / 4M, Теплица / Теплица Про, Котелок (старый): страницы и их работа из главного окна
     public class BoilerTests
     {
-        // По умолчанию -> изменения -> Записать; Считать в новом окне и Открыть сохраненное дают ту же конфигурацию
-        private static void RoundTrip(string model, int type, Action<FormMain> change, Action<FormMain> check = null)
-        {
-            string written = Path.GetTempFileName(), read = Path.GetTempFileName(), opened = Path.GetTempFileName();
-            using (StandIn device = new StandIn(type))
-            {
-                using (FormMain form = Ui.Window(model, device.PortName))
-                {
-                    form.SetDefaults();
-                    change(form);
-                    Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
-                    form.SaveConfig(written);
-                }
-                using (FormMain form = Ui.Window(model, device.PortName))
-                {
-                    Assert.Empty(Ui.Answering(() => Assert.True(form.ReadDevice())));
-                    form.SaveConfig(read);
-                    if (check != null) check(form);
-                }
-            }
-            using (FormMain form = Ui.Window("ИПРо-2"))
-            {
-                Assert.Empty(Ui.Answering(() => form.LoadConfig(written)));
-                form.SaveConfig(opened);
-            }
-            Assert.Equal(File.ReadAllText(written), File.ReadAllText(read));
-            Assert.Equal(File.ReadAllText(written), File.ReadAllText(opened));
-        }
-
         [Fact]
         public void Kotelok3RoundTripBindsRelay1ForHeatingAndRelay2ForThePump()
         {
-            RoundTrip("Котелок-3", 3, form =>
+            Ui.RoundTrip("Котелок-3", 3, form =>
             {
                 UserControlKt3Climat climat = Ui.Page<UserControlKt3Climat>(form);
                 Ui.Find<CheckBox>(climat, "checkBoxEn").Checked = true;
@@ -63,15 +33,13 @@ namespace Multiconfig.Tests
         [Fact]
         public void Kotelok4MRoundTripWithOpenThermPlusRelayAndGasZone()
         {
-            RoundTrip("Котелок-4M", 13, form =>
+            Ui.RoundTrip("Котелок-4M", 13, form =>
             {
                 UserControlKt4Outputs outputs = Ui.Page<UserControlKt4Outputs>(form);
                 Ui.Find<TextBox>(outputs, "textBoxNameWr1").Text = "Котел";
                 Ui.Choose(Ui.Find<ComboBox>(outputs, "comboBoxRf1"), 2);
                 Ui.Choose(Ui.Find<ComboBox>(outputs, "comboBoxWrGroup2"), 1);
-                TabControl tabs = Ui.Find<TabControl>(form, "tabControlPages");
-                tabs.SelectedIndex = 1; // смена вкладки раздает выходы
-                tabs.SelectedIndex = 0;
+                Ui.TurnPage(form);
 
                 UserControlKt4Climat climat = Ui.Page<UserControlKt4Climat>(form);
                 Ui.Choose(Ui.Find<ComboBox>(climat, "comboBoxMode"), 3);
@@ -103,16 +71,14 @@ namespace Multiconfig.Tests
         [Fact]
         public void Kotelok4ARoundTripHasOneRelayAndOneOpenCollectorOutput()
         {
-            RoundTrip("Котелок-4A", 12, form =>
+            Ui.RoundTrip("Котелок-4A", 12, form =>
             {
                 UserControlKt4Outputs outputs = Ui.Page<UserControlKt4Outputs>(form);
                 Assert.Equal(new[] { "НЕ ИСПОЛЬЗУЕТСЯ", "Реле 1", "Выход 1" }, outputs.GetOutputs().Select(o => o.Name));
                 Assert.False(Ui.Find<TextBox>(outputs, "textBoxNameWr3").Visible);
                 Assert.Equal("Выход 1", Ui.Find<Label>(outputs, "label2").Text);
                 Ui.Find<TextBox>(outputs, "textBoxNameWr2").Text = "Насос";
-                TabControl tabs = Ui.Find<TabControl>(form, "tabControlPages");
-                tabs.SelectedIndex = 1;
-                tabs.SelectedIndex = 0;
+                Ui.TurnPage(form);
                 UserControlKt4Climat climat = Ui.Page<UserControlKt4Climat>(form);
                 Ui.Choose(Ui.Find<ComboBox>(climat, "comboBoxMode"), 1);
                 Ui.Choose(Ui.Find<ComboBox>(climat, "comboBoxOutHeat"), 2);
@@ -122,7 +88,7 @@ namespace Multiconfig.Tests
         [Fact]
         public void GreenhouseRoundTripKeepsCoolingOutputValveAndPid()
         {
-            RoundTrip("Теплица", 15, form =>
+            Ui.RoundTrip("Теплица", 15, form =>
             {
                 UserControlKt4Climat climat = Ui.Page<UserControlKt4Climat>(form);
                 Assert.Equal(2, Ui.Find<ComboBox>(climat, "comboBoxMode").Items.Count);
@@ -148,7 +114,7 @@ namespace Multiconfig.Tests
         [Fact]
         public void GreenhouseProRoundTripWithOpenThermMinus()
         {
-            RoundTrip("Теплица Про", 16, form =>
+            Ui.RoundTrip("Теплица Про", 16, form =>
             {
                 UserControlKt4Climat climat = Ui.Page<UserControlKt4Climat>(form);
                 Ui.Choose(Ui.Find<ComboBox>(climat, "comboBoxMode"), 2);
@@ -163,7 +129,7 @@ namespace Multiconfig.Tests
         [Fact]
         public void OldBoilerRoundTripAndSignalLevel()
         {
-            RoundTrip("Котелок (старый)", 3, form =>
+            Ui.RoundTrip("Котелок (старый)", 3, form =>
             {
                 Ui.Find<NumericUpDown>(Ui.Page<UserControlKtOldClimat>(form), "numericUpDownValue").Value = 23.5m;
                 Ui.Find<CheckBox>(Ui.Page<UserControlKtOldCommon>(form), "checkBoxNotifyPwr").Checked = false;
@@ -246,11 +212,7 @@ namespace Multiconfig.Tests
                         Ui.Choose(Ui.Find<ComboBox>(climat, "comboBoxMode"), 1);
                         Ui.Choose(Ui.Find<ComboBox>(climat, "comboBoxOutHeat"), 2);
                         Ui.Find<CheckBox>(climat, "checkBoxSchedule").Checked = true;
-                        Ui.Answering(() => Ui.Find<Button>(climat, "buttonShedule").PerformClick(), f =>
-                        {
-                            Ui.Find<DataGridView>(f, "dataGridViewTemp")[7, 3].Value = 18.5m;
-                            Ui.Find<Button>(f, "buttonOk").PerformClick();
-                        });
+                        Ui.EditSchedule(climat, 7, 3, 18.5m);
                         Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
                     }
                     using (FormMain form = Ui.Window("Котелок-4", device.PortName))
@@ -258,12 +220,7 @@ namespace Multiconfig.Tests
                         Assert.Empty(Ui.Answering(() => Assert.True(form.ReadDevice())));
                         UserControlKt4Climat climat = Ui.Page<UserControlKt4Climat>(form, 1);
                         Assert.True(Ui.Find<CheckBox>(climat, "checkBoxSchedule").Checked);
-                        decimal[,] values = null;
-                        Ui.Answering(() => Ui.Find<Button>(climat, "buttonShedule").PerformClick(), f =>
-                        {
-                            values = ((FormSheduleTemp)f).Values;
-                            f.DialogResult = DialogResult.Cancel;
-                        });
+                        decimal[,] values = Ui.Schedule(climat);
                         Assert.Equal(18.5m, values[3, 7]);
                         Assert.Equal(22m, values[3, 8]);
                     }

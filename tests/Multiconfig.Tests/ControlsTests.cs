@@ -43,23 +43,14 @@ namespace Multiconfig.Tests
                     UserControlIp7Climat climat = Ui.Page<UserControlIp7Climat>(form);
                     Ui.Choose(Ui.Find<ComboBox>(climat, "comboBoxOut"), 1);
                     Ui.Find<CheckBox>(climat, "checkBoxSchedule").Checked = true;
-                    Ui.Answering(() => Ui.Find<Button>(climat, "buttonShedule").PerformClick(), f =>
-                    {
-                        Ui.Find<DataGridView>(f, "dataGridViewTemp")[5, 2].Value = 23.5m;
-                        Ui.Find<Button>(f, "buttonOk").PerformClick();
-                    });
+                    Ui.EditSchedule(climat, 5, 2, 23.5m);
                     Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
                 }
                 using (FormMain form = Ui.Window("ИПРо-7", device.PortName))
                 {
                     Assert.Empty(Ui.Answering(() => Assert.True(form.ReadDevice())));
                     UserControlIp7Climat climat = Ui.Page<UserControlIp7Climat>(form);
-                    decimal[,] values = null;
-                    Ui.Answering(() => Ui.Find<Button>(climat, "buttonShedule").PerformClick(), f =>
-                    {
-                        values = ((FormSheduleTemp)f).Values;
-                        f.DialogResult = DialogResult.Cancel;
-                    });
+                    decimal[,] values = Ui.Schedule(climat);
                     Assert.Equal(23.5m, values[2, 5]);
                     Assert.Equal(22m, values[2, 6]);
                 }

@@ -46,132 +46,89 @@ namespace Multiconfig.Tests
         [Fact]
         public void GatePagesKeepTheirValuesThroughWriteReadAndSaveOpen()
         {
-            string saved = TempFile(".xml"), again = TempFile(".xml");
-            using (StandIn device = new StandIn(5))
+            // емкость списков сообщает устройство: считанный файл отличается, открывается записанный
+            Ui.RoundTrip("Шлагбаум", 5, form =>
             {
-                using (FormMain form = Ui.Window("Шлагбаум", device.PortName))
-                {
-                    form.SetDefaults();
-                    Ui.Find<TextBox>(Ui.Page<UserControlKtInfo>(form), "textBoxDeviceName").Text = "Ворота";
-                    Ui.Find<ComboBox>(Ui.Page<UserControlGtCommon>(form), "comboBoxLedBrightness").SelectedIndex = 1;
-                    Ui.Find<TextBox>(Ui.Page<UserControlKt4Outputs>(form), "textBoxNameWr2").Text = "Шлагбаум";
-                    UserControlGtUsers users = Ui.Page<UserControlGtUsers>(form);
-                    Ui.Find<TextBox>(users, "textBoxAdmin1").Text = "+79001112233";
-                    Ui.Find<ComboBox>(users, "comboBoxAccess").SelectedIndex = 0;
-                    Ui.Find<ComboBox>(users, "comboBoxSaving").SelectedIndex = 1;
-                    DataGridView phones = Ui.Find<DataGridView>(users, "dataGridView1");
-                    phones.Rows.Add("79001234567", "0012");
-                    phones.Rows.Add("79007654321", "0003");
-                    Tab(form, 2);
-                    UserControlGtRemotes remotes = Ui.Page<UserControlGtRemotes>(form);
-                    Ui.Find<NumericUpDown>(remotes, "numericUpDown3").Value = 5;
-                    Ui.Choose(Ui.Find<ComboBox>(remotes, "comboBoxOut4"), 2);
-                    Ui.Find<DataGridView>(remotes, "dataGridView1").Rows.Add("A1-B2-C3-D4", "0007");
-                    Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
-                    form.SaveConfig(saved);
-                }
-                using (FormMain form = Ui.Window("Шлагбаум", device.PortName))
-                {
-                    Assert.Empty(Ui.Answering(() => Assert.True(form.ReadDevice())));
-                    Assert.Equal("Ворота", Ui.Find<TextBox>(Ui.Page<UserControlKtInfo>(form), "textBoxDeviceName").Text);
-                    Assert.Equal(1, Ui.Find<ComboBox>(Ui.Page<UserControlGtCommon>(form), "comboBoxLedBrightness").SelectedIndex);
-                    UserControlGtUsers users = Ui.Page<UserControlGtUsers>(form);
-                    Assert.Equal("+79001112233", Ui.Find<TextBox>(users, "textBoxAdmin1").Text);
-                    Assert.Equal(0, Ui.Find<ComboBox>(users, "comboBoxAccess").SelectedIndex);
-                    Assert.Equal(1, Ui.Find<ComboBox>(users, "comboBoxSaving").SelectedIndex);
-                    Assert.Equal(new[] { "79001234567;0012", "79007654321;0003" }, Rows(Ui.Find<DataGridView>(users, "dataGridView1")));
-                    UserControlGtRemotes remotes = Ui.Page<UserControlGtRemotes>(form);
-                    Assert.Equal(5, Ui.Find<NumericUpDown>(remotes, "numericUpDown3").Value);
-                    Assert.Equal("Шлагбаум", Ui.Find<ComboBox>(remotes, "comboBoxOut4").Text);
-                    Assert.Equal(new[] { "A1-B2-C3-D4;0007" }, Rows(Ui.Find<DataGridView>(remotes, "dataGridView1")));
-                }
-            }
-            using (FormMain form = Ui.Window("ИПРо-2"))
+                Ui.Find<TextBox>(Ui.Page<UserControlKtInfo>(form), "textBoxDeviceName").Text = "Ворота";
+                Ui.Find<ComboBox>(Ui.Page<UserControlGtCommon>(form), "comboBoxLedBrightness").SelectedIndex = 1;
+                Ui.Find<TextBox>(Ui.Page<UserControlKt4Outputs>(form), "textBoxNameWr2").Text = "Шлагбаум";
+                UserControlGtUsers users = Ui.Page<UserControlGtUsers>(form);
+                Ui.Find<TextBox>(users, "textBoxAdmin1").Text = "+79001112233";
+                Ui.Find<ComboBox>(users, "comboBoxAccess").SelectedIndex = 0;
+                Ui.Find<ComboBox>(users, "comboBoxSaving").SelectedIndex = 1;
+                DataGridView phones = Ui.Find<DataGridView>(users, "dataGridView1");
+                phones.Rows.Add("79001234567", "0012");
+                phones.Rows.Add("79007654321", "0003");
+                Tab(form, 2);
+                UserControlGtRemotes remotes = Ui.Page<UserControlGtRemotes>(form);
+                Ui.Find<NumericUpDown>(remotes, "numericUpDown3").Value = 5;
+                Ui.Choose(Ui.Find<ComboBox>(remotes, "comboBoxOut4"), 2);
+                Ui.Find<DataGridView>(remotes, "dataGridView1").Rows.Add("A1-B2-C3-D4", "0007");
+            }, form =>
             {
-                form.LoadConfig(saved);
-                form.SaveConfig(again);
-            }
-            Assert.Equal(File.ReadAllText(saved), File.ReadAllText(again));
+                Assert.Equal("Ворота", Ui.Find<TextBox>(Ui.Page<UserControlKtInfo>(form), "textBoxDeviceName").Text);
+                Assert.Equal(1, Ui.Find<ComboBox>(Ui.Page<UserControlGtCommon>(form), "comboBoxLedBrightness").SelectedIndex);
+                UserControlGtUsers users = Ui.Page<UserControlGtUsers>(form);
+                Assert.Equal("+79001112233", Ui.Find<TextBox>(users, "textBoxAdmin1").Text);
+                Assert.Equal(0, Ui.Find<ComboBox>(users, "comboBoxAccess").SelectedIndex);
+                Assert.Equal(1, Ui.Find<ComboBox>(users, "comboBoxSaving").SelectedIndex);
+                Assert.Equal(new[] { "79001234567;0012", "79007654321;0003" }, Rows(Ui.Find<DataGridView>(users, "dataGridView1")));
+                UserControlGtRemotes remotes = Ui.Page<UserControlGtRemotes>(form);
+                Assert.Equal(5, Ui.Find<NumericUpDown>(remotes, "numericUpDown3").Value);
+                Assert.Equal("Шлагбаум", Ui.Find<ComboBox>(remotes, "comboBoxOut4").Text);
+                Assert.Equal(new[] { "A1-B2-C3-D4;0007" }, Rows(Ui.Find<DataGridView>(remotes, "dataGridView1")));
+            }, null, Ui.Reopen.Written);
         }
 
         [Fact]
         public void LeakagePagesKeepTheirValuesThroughWriteReadAndSaveOpen()
         {
-            string saved = TempFile(".xml"), again = TempFile(".xml");
-            using (StandIn device = new StandIn(2))
+            // зуммер у этой модели скрыт и не передается: считанный файл отличается, открывается записанный
+            string code = null;
+            Ui.RoundTrip("Протечка", 2, form =>
             {
-                string code;
-                using (FormMain form = Ui.Window("Протечка", device.PortName))
-                {
-                    form.SetDefaults();
-                    Ui.Find<CheckBox>(Ui.Page<UserControlKtCommon>(form), "checkBoxAlarmCall").Checked = false;
-                    Ui.Find<TextBox>(Ui.Page<UserControlKtUsers>(form), "textBoxAdmin1").Text = "+79001112233";
-                    UserControlLkOutputs outputs = Ui.Page<UserControlLkOutputs>(form);
-                    Ui.Find<ComboBox>(outputs, "comboBoxRf3").SelectedIndex = 2;
-                    Ui.Find<TextBox>(outputs, "textBoxRfName3").Text = "Кран";
-                    code = Ui.Find<TextBox>(outputs, "textBoxRfCode3").Text;
-                    UserControlLkWirelessZone zone = Ui.Page<UserControlLkWirelessZone>(form, 1);
-                    Ui.Find<CheckBox>(zone, "checkBoxActivate").Checked = true;
-                    Ui.Find<TextBox>(zone, "textBoxMsg").Text = "Протечка в ванной";
-                    Ui.Find<ComboBox>(zone, "comboBoxSensorType2").SelectedItem = "Беспроводной датчик протечки";
-                    Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
-                    form.SaveConfig(saved);
-                }
-                using (FormMain form = Ui.Window("Протечка", device.PortName))
-                {
-                    Assert.Empty(Ui.Answering(() => Assert.True(form.ReadDevice())));
-                    Assert.False(Ui.Find<CheckBox>(Ui.Page<UserControlKtCommon>(form), "checkBoxAlarmCall").Checked);
-                    Assert.Equal("+79001112233", Ui.Find<TextBox>(Ui.Page<UserControlKtUsers>(form), "textBoxAdmin1").Text);
-                    UserControlLkOutputs outputs = Ui.Page<UserControlLkOutputs>(form);
-                    Assert.Equal(2, Ui.Find<ComboBox>(outputs, "comboBoxRf3").SelectedIndex);
-                    Assert.Equal("Кран", Ui.Find<TextBox>(outputs, "textBoxRfName3").Text);
-                    Assert.Equal(code, Ui.Find<TextBox>(outputs, "textBoxRfCode3").Text);
-                    UserControlLkWirelessZone zone = Ui.Page<UserControlLkWirelessZone>(form, 1);
-                    Assert.True(Ui.Find<CheckBox>(zone, "checkBoxActivate").Checked);
-                    Assert.Equal("Протечка в ванной", Ui.Find<TextBox>(zone, "textBoxMsg").Text);
-                    Assert.Equal("Беспроводной датчик протечки", Ui.Find<ComboBox>(zone, "comboBoxSensorType2").SelectedItem);
-                }
-            }
-            using (FormMain form = Ui.Window("ИПРо-2"))
+                Ui.Find<CheckBox>(Ui.Page<UserControlKtCommon>(form), "checkBoxAlarmCall").Checked = false;
+                Ui.Find<TextBox>(Ui.Page<UserControlKtUsers>(form), "textBoxAdmin1").Text = "+79001112233";
+                UserControlLkOutputs outputs = Ui.Page<UserControlLkOutputs>(form);
+                Ui.Find<ComboBox>(outputs, "comboBoxRf3").SelectedIndex = 2;
+                Ui.Find<TextBox>(outputs, "textBoxRfName3").Text = "Кран";
+                code = Ui.Find<TextBox>(outputs, "textBoxRfCode3").Text;
+                UserControlLkWirelessZone zone = Ui.Page<UserControlLkWirelessZone>(form, 1);
+                Ui.Find<CheckBox>(zone, "checkBoxActivate").Checked = true;
+                Ui.Find<TextBox>(zone, "textBoxMsg").Text = "Протечка в ванной";
+                Ui.Find<ComboBox>(zone, "comboBoxSensorType2").SelectedItem = "Беспроводной датчик протечки";
+            }, form =>
             {
-                form.LoadConfig(saved);
-                form.SaveConfig(again);
-            }
-            Assert.Equal(File.ReadAllText(saved), File.ReadAllText(again));
+                Assert.False(Ui.Find<CheckBox>(Ui.Page<UserControlKtCommon>(form), "checkBoxAlarmCall").Checked);
+                Assert.Equal("+79001112233", Ui.Find<TextBox>(Ui.Page<UserControlKtUsers>(form), "textBoxAdmin1").Text);
+                UserControlLkOutputs outputs = Ui.Page<UserControlLkOutputs>(form);
+                Assert.Equal(2, Ui.Find<ComboBox>(outputs, "comboBoxRf3").SelectedIndex);
+                Assert.Equal("Кран", Ui.Find<TextBox>(outputs, "textBoxRfName3").Text);
+                Assert.Equal(code, Ui.Find<TextBox>(outputs, "textBoxRfCode3").Text);
+                UserControlLkWirelessZone zone = Ui.Page<UserControlLkWirelessZone>(form, 1);
+                Assert.True(Ui.Find<CheckBox>(zone, "checkBoxActivate").Checked);
+                Assert.Equal("Протечка в ванной", Ui.Find<TextBox>(zone, "textBoxMsg").Text);
+                Assert.Equal("Беспроводной датчик протечки", Ui.Find<ComboBox>(zone, "comboBoxSensorType2").SelectedItem);
+            }, null, Ui.Reopen.Written);
         }
 
         [Fact]
         public void BlindControllerCommonPageKeepsItsValuesThroughWriteReadAndSaveOpen()
         {
-            string saved = TempFile(".xml"), again = TempFile(".xml");
-            using (StandIn device = new StandIn(1))
+            Ui.RoundTrip("Привод штор", 1, form =>
             {
-                using (FormMain form = Ui.Window("Привод штор", device.PortName))
-                {
-                    form.SetDefaults();
-                    UserControlRollCommon page = Ui.Page<UserControlRollCommon>(form);
-                    Ui.Find<NumericUpDown>(page, "numericUpDownDelayArm").Value = 30;
-                    Ui.Find<CheckBox>(page, "checkBoxNotifyDisarm").Checked = true;
-                    Ui.Find<CheckBox>(page, "checkBoxSound").Checked = true;
-                    Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
-                    form.SaveConfig(saved);
-                }
-                using (FormMain form = Ui.Window("Привод штор", device.PortName))
-                {
-                    Assert.Empty(Ui.Answering(() => Assert.True(form.ReadDevice())));
-                    UserControlRollCommon page = Ui.Page<UserControlRollCommon>(form);
-                    Assert.Equal(30, Ui.Find<NumericUpDown>(page, "numericUpDownDelayArm").Value);
-                    Assert.True(Ui.Find<CheckBox>(page, "checkBoxNotifyDisarm").Checked);
-                    Assert.True(Ui.Find<CheckBox>(page, "checkBoxSound").Checked);
-                    Assert.False(Ui.Find<CheckBox>(page, "checkBoxNotifyArm").Checked);
-                }
-            }
-            using (FormMain form = Ui.Window("ИПРо-2"))
+                UserControlRollCommon page = Ui.Page<UserControlRollCommon>(form);
+                Ui.Find<NumericUpDown>(page, "numericUpDownDelayArm").Value = 30;
+                Ui.Find<CheckBox>(page, "checkBoxNotifyDisarm").Checked = true;
+                Ui.Find<CheckBox>(page, "checkBoxSound").Checked = true;
+            }, form =>
             {
-                form.LoadConfig(saved);
-                form.SaveConfig(again);
-            }
-            Assert.Equal(File.ReadAllText(saved), File.ReadAllText(again));
+                UserControlRollCommon page = Ui.Page<UserControlRollCommon>(form);
+                Assert.Equal(30, Ui.Find<NumericUpDown>(page, "numericUpDownDelayArm").Value);
+                Assert.True(Ui.Find<CheckBox>(page, "checkBoxNotifyDisarm").Checked);
+                Assert.True(Ui.Find<CheckBox>(page, "checkBoxSound").Checked);
+                Assert.False(Ui.Find<CheckBox>(page, "checkBoxNotifyArm").Checked);
+            });
         }
 
         [Fact]

@@ -1,8 +1,6 @@
 using System;
 using System.Globalization;
-using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -18,65 +16,45 @@ namespace Multiconfig.Tests
         [Fact]
         public void EveryPageKeepsItsValuesThroughWriteReadAndSaveOpen()
         {
-            string written = Path.GetTempFileName(), read = Path.GetTempFileName(), opened = Path.GetTempFileName();
-            using (StandIn device = new StandIn(Type))
+            Ui.RoundTrip(Model, Type, form =>
             {
-                using (FormMain form = Ui.Window(Model, device.PortName))
-                {
-                    form.SetDefaults();
-                    Ui.Find<TextBox>(Ui.Page<UserControlIp7Info>(form), "textBoxDeviceName").Text = "Дача";
-                    Ui.Find<CheckBox>(Ui.Page<UserControlIp2Common>(form), "checkBoxArm").Checked = true;
-                    Ui.Find<TextBox>(Ui.Page<UserControlKtUsers>(form), "textBoxAdmin1").Text = "+79990000001";
-                    UserControlIp7Outputs outputs = Ui.Page<UserControlIp7Outputs>(form);
-                    Ui.Find<TextBox>(outputs, "textBoxNameWr1").Text = "Котёл";
-                    Ui.Choose(Ui.Find<ComboBox>(outputs, "comboBoxRf2"), 1);
-                    Ui.TurnPage(form);
-                    UserControlIp7WiredZone wired = Ui.Page<UserControlIp7WiredZone>(form, 1);
-                    Ui.Choose(Ui.Find<ComboBox>(wired, "comboBoxMode"), 1);
-                    Ui.Find<TextBox>(wired, "textBoxMsg").Text = "Прихожая";
-                    Ui.Choose(Ui.Find<ComboBox>(wired, "comboBoxOut1"), 5);
-                    UserControlIp7WirelessZone wireless = Ui.Page<UserControlIp7WirelessZone>(form, 2);
-                    Ui.Choose(Ui.Find<ComboBox>(wireless, "comboBoxMode"), 2);
-                    Ui.Choose(Ui.Find<ComboBox>(wireless, "comboBoxSensorType2"), 3);
-                    UserControlIp2ZoneGroup group = Ui.Page<UserControlIp2ZoneGroup>(form, 1);
-                    Ui.Find<CheckBox>(group, "checkBoxWr2").Checked = true;
-                    Ui.Find<CheckBox>(group, "checkBoxRf3").Checked = true;
-                    UserControlIp7Remotes remotes = Ui.Page<UserControlIp7Remotes>(form);
-                    Ui.Find<TextBox>(remotes, "textBoxName4").Text = "Брелок жены";
-                    Ui.Choose(Ui.Find<ComboBox>(remotes, "comboBoxAction3"), 1);
-                    Ui.Choose(Ui.Find<ComboBox>(remotes, "comboBoxOut3"), 1);
-                    Ui.Find<NumericUpDown>(remotes, "numericUpDown3").Value = 30;
-                    Ui.Choose(Ui.Find<ComboBox>(remotes, "comboBoxAction4"), 3);
-                    UserControlIp7Climat climat = Ui.Page<UserControlIp7Climat>(form, 1);
-                    Ui.Choose(Ui.Find<ComboBox>(climat, "comboBoxOut"), 5);
-                    Ui.Choose(Ui.Find<ComboBox>(climat, "comboBoxSnsMain"), 4);
-                    Ui.Find<NumericUpDown>(climat, "numericUpDownEconom").Value = 16.5m;
-                    UserControlKtThermRf therm = Ui.Page<UserControlKtThermRf>(form, 3);
-                    Ui.Find<CheckBox>(therm, "checkBoxActivate").Checked = true;
-                    Ui.Find<NumericUpDown>(therm, "numericUpDownCriticalBottom").Value = 5;
-                    Ui.Find<CheckBox>(Ui.Page<UserControlSmartcom>(form), "checkBoxEnable").Checked = true;
-                    Ui.Find<TextBox>(Ui.Page<UserControlSmartcom>(form), "textBoxSurPort1").Text = "8080";
-
-                    Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
-                    Assert.Equal("Запись завершена", Ui.Status(form));
-                    form.SaveConfig(written);
-                }
-                using (FormMain form = Ui.Window(Model, device.PortName))
-                {
-                    Assert.Empty(Ui.Answering(() => Assert.True(form.ReadDevice())));
-                    Assert.Equal("Считывание завершено", Ui.Status(form));
-                    Assert.Equal("Котёл", Ui.Find<ComboBox>(Ui.Page<UserControlIp7Remotes>(form), "comboBoxOut3").Text);
-                    Assert.Equal("Беспроводной выход 2", Ui.Find<ComboBox>(Ui.Page<UserControlIp7Climat>(form, 1), "comboBoxOut").Text);
-                    form.SaveConfig(read);
-                }
-            }
-            using (FormMain form = Ui.Window("ИПРо-2"))
+                Ui.Find<TextBox>(Ui.Page<UserControlIp7Info>(form), "textBoxDeviceName").Text = "Дача";
+                Ui.Find<CheckBox>(Ui.Page<UserControlIp2Common>(form), "checkBoxArm").Checked = true;
+                Ui.Find<TextBox>(Ui.Page<UserControlKtUsers>(form), "textBoxAdmin1").Text = "+79990000001";
+                UserControlIp7Outputs outputs = Ui.Page<UserControlIp7Outputs>(form);
+                Ui.Find<TextBox>(outputs, "textBoxNameWr1").Text = "Котёл";
+                Ui.Choose(Ui.Find<ComboBox>(outputs, "comboBoxRf2"), 1);
+                Ui.TurnPage(form);
+                UserControlIp7WiredZone wired = Ui.Page<UserControlIp7WiredZone>(form, 1);
+                Ui.Choose(Ui.Find<ComboBox>(wired, "comboBoxMode"), 1);
+                Ui.Find<TextBox>(wired, "textBoxMsg").Text = "Прихожая";
+                Ui.Choose(Ui.Find<ComboBox>(wired, "comboBoxOut1"), 5);
+                UserControlIp7WirelessZone wireless = Ui.Page<UserControlIp7WirelessZone>(form, 2);
+                Ui.Choose(Ui.Find<ComboBox>(wireless, "comboBoxMode"), 2);
+                Ui.Choose(Ui.Find<ComboBox>(wireless, "comboBoxSensorType2"), 3);
+                UserControlIp2ZoneGroup group = Ui.Page<UserControlIp2ZoneGroup>(form, 1);
+                Ui.Find<CheckBox>(group, "checkBoxWr2").Checked = true;
+                Ui.Find<CheckBox>(group, "checkBoxRf3").Checked = true;
+                UserControlIp7Remotes remotes = Ui.Page<UserControlIp7Remotes>(form);
+                Ui.Find<TextBox>(remotes, "textBoxName4").Text = "Брелок жены";
+                Ui.Choose(Ui.Find<ComboBox>(remotes, "comboBoxAction3"), 1);
+                Ui.Choose(Ui.Find<ComboBox>(remotes, "comboBoxOut3"), 1);
+                Ui.Find<NumericUpDown>(remotes, "numericUpDown3").Value = 30;
+                Ui.Choose(Ui.Find<ComboBox>(remotes, "comboBoxAction4"), 3);
+                UserControlIp7Climat climat = Ui.Page<UserControlIp7Climat>(form, 1);
+                Ui.Choose(Ui.Find<ComboBox>(climat, "comboBoxOut"), 5);
+                Ui.Choose(Ui.Find<ComboBox>(climat, "comboBoxSnsMain"), 4);
+                Ui.Find<NumericUpDown>(climat, "numericUpDownEconom").Value = 16.5m;
+                UserControlKtThermRf therm = Ui.Page<UserControlKtThermRf>(form, 3);
+                Ui.Find<CheckBox>(therm, "checkBoxActivate").Checked = true;
+                Ui.Find<NumericUpDown>(therm, "numericUpDownCriticalBottom").Value = 5;
+                Ui.Find<CheckBox>(Ui.Page<UserControlSmartcom>(form), "checkBoxEnable").Checked = true;
+                Ui.Find<TextBox>(Ui.Page<UserControlSmartcom>(form), "textBoxSurPort1").Text = "8080";
+            }, form =>
             {
-                Assert.Empty(Ui.Answering(() => form.LoadConfig(read)));
-                form.SaveConfig(opened);
-            }
-            Assert.Equal(File.ReadAllText(written), File.ReadAllText(read));
-            Assert.Equal(File.ReadAllText(read), File.ReadAllText(opened));
+                Assert.Equal("Котёл", Ui.Find<ComboBox>(Ui.Page<UserControlIp7Remotes>(form), "comboBoxOut3").Text);
+                Assert.Equal("Беспроводной выход 2", Ui.Find<ComboBox>(Ui.Page<UserControlIp7Climat>(form, 1), "comboBoxOut").Text);
+            });
         }
 
         [Fact]
@@ -139,7 +117,7 @@ namespace Multiconfig.Tests
                     TextBox sim1 = Ui.Find<TextBox>(info, "textBoxSimNum1"), sim2 = Ui.Find<TextBox>(info, "textBoxSimNum2");
                     Assert.True(sim1.ReadOnly);
                     LinkLabel change = Ui.Find<LinkLabel>(info, "linkLabelSim1");
-                    typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(change, new object[] { new LinkLabelLinkClickedEventArgs(change.Links[0]) });
+                    Ui.Click(change);
                     Assert.False(sim1.ReadOnly);
                     Assert.False(sim2.ReadOnly);
                     sim1.Text = "+79161234567";
@@ -314,12 +292,7 @@ namespace Multiconfig.Tests
                     Assert.Empty(Ui.Answering(() => Assert.True(form.ReadDevice())));
                     UserControlIp7Climat climat = Ui.Page<UserControlIp7Climat>(form, 1);
                     Assert.True(Ui.Find<CheckBox>(climat, "checkBoxSchedule").Checked);
-                    decimal[,] values = null;
-                    Ui.Answering(() => Ui.Find<Button>(climat, "buttonShedule").PerformClick(), f =>
-                    {
-                        values = ((FormSheduleTemp)f).Values;
-                        f.DialogResult = DialogResult.Cancel;
-                    });
+                    decimal[,] values = Ui.Schedule(climat);
                     Assert.Equal(19.5m, values[4, 7]);
                     Assert.Equal(22m, values[4, 8]);
                 }
@@ -347,13 +320,9 @@ namespace Multiconfig.Tests
                 UserControlIp7Climat climat = Ui.Page<UserControlIp7Climat>(form, 1);
                 Ui.Choose(Ui.Find<ComboBox>(climat, "comboBoxOut"), 1);
                 Ui.Find<CheckBox>(climat, "checkBoxSchedule").Checked = true;
-                Ui.Answering(() => Ui.Find<Button>(climat, "buttonShedule").PerformClick(), f =>
-                {
-                    Ui.Find<DataGridView>(f, "dataGridViewTemp")[7, 4].Value = 19.5m;
-                    Ui.Find<Button>(f, "buttonOk").PerformClick();
-                });
+                Ui.EditSchedule(climat, 7, 4, 19.5m);
                 Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
-                return Ask(form, d => d.GetParameter(IproDevice.ParameterGroup.Climat, 4, 2, 32, 24, null));
+                return Ui.Ask(form, d => d.GetParameter(IproDevice.ParameterGroup.Climat, 4, 2, 32, 24, null));
             }
         }
 
@@ -460,20 +429,7 @@ namespace Multiconfig.Tests
         // Состояние устройства, которое страница только читает (SIM2, модуль WiFi)
         private static void Seed(FormMain form, IproDevice.ParameterGroup group, int a, int b, int c, string text)
         {
-            Ask(form, d => d.SetParameter(group, a, b, c, Encoding.GetEncoding(1251).GetBytes(text + "\0")) ? new byte[0] : null);
-        }
-
-        private static byte[] Ask(FormMain form, Func<IproDevice, byte[]> ask)
-        {
-            form.Device.Open();
-            try
-            {
-                return ask(form.Device);
-            }
-            finally
-            {
-                form.Device.Close();
-            }
+            Ui.Ask(form, d => d.SetParameter(group, a, b, c, Encoding.GetEncoding(1251).GetBytes(text + "\0")));
         }
     }
 }

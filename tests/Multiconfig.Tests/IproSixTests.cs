@@ -15,121 +15,92 @@ namespace Multiconfig.Tests
         [Fact]
         public void Ip6aPagesReadBackWhatTheyWroteAndOpenUnchanged()
         {
-            string saved = Path.GetTempFileName(), again = Path.GetTempFileName();
-            using (StandIn device = new StandIn(6, "--fw", "A.1.5"))
+            using (FormMain form = Ui.Window("ИПРо-6A"))
+                Ui.AssertStacked(form);
+            Ui.RoundTrip("ИПРо-6A", 6, form =>
             {
-                using (FormMain form = Ui.Window("ИПРо-6A", device.PortName))
-                {
-                    Ui.AssertStacked(form);
-                    form.SetDefaults();
-                    UserControlIpOldCommon common = Ui.Page<UserControlIpOldCommon>(form);
-                    Ui.Find<NumericUpDown>(common, "numericUpDownDelayArm").Value = 30;
-                    Ui.Find<CheckBox>(common, "checkBoxSound").Checked = false;
-                    UserControlIp6aGsm gsm = Ui.Page<UserControlIp6aGsm>(form);
-                    Ui.Find<NumericUpDown>(gsm, "numericUpDownSpeaker").Value = 7;
-                    Ui.Find<TextBox>(gsm, "textBoxCode").Text = "8";
-                    Ui.Choose(Ui.Find<ComboBox>(gsm, "comboBoxOperator2"), 2);
-                    Ui.Find<TextBox>(Ui.Page<UserControlIp6aUsers>(form), "textBoxAdmin2").Text = "+79001234567";
-                    UserControlIp6aOutputsRf outputs = Ui.Page<UserControlIp6aOutputsRf>(form);
-                    Ui.Choose(Ui.Find<ComboBox>(outputs, "comboBox3"), 2);
-                    Ui.Find<TextBox>(outputs, "textBoxName3").Text = "Сирена двора";
-                    Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
-                }
-                using (FormMain form = Ui.Window("ИПРо-6A", device.PortName))
-                {
-                    Assert.Empty(Ui.Answering(() => Assert.True(form.ReadDevice())));
-                    UserControlIp6aInfo info = Ui.Page<UserControlIp6aInfo>(form);
-                    Assert.Equal("ИПРо-6", Ui.Find<TextBox>(info, "textBoxDeviceType").Text);
-                    Assert.StartsWith("A.1.5 от ", Ui.Find<TextBox>(info, "textBoxFw").Text);
-                    UserControlIpOldCommon common = Ui.Page<UserControlIpOldCommon>(form);
-                    Assert.Equal(30, Ui.Find<NumericUpDown>(common, "numericUpDownDelayArm").Value);
-                    Assert.False(Ui.Find<CheckBox>(common, "checkBoxSound").Checked);
-                    Assert.True(Ui.Find<CheckBox>(common, "checkBoxNotifyArm").Checked);
-                    UserControlIp6aGsm gsm = Ui.Page<UserControlIp6aGsm>(form);
-                    Assert.Equal(7, Ui.Find<NumericUpDown>(gsm, "numericUpDownSpeaker").Value);
-                    Assert.Equal("8", Ui.Find<TextBox>(gsm, "textBoxCode").Text);
-                    Assert.Equal(2, Ui.Find<ComboBox>(gsm, "comboBoxOperator2").SelectedIndex);
-                    Assert.Equal("*102#", Ui.Find<TextBox>(gsm, "textBoxBalance2").Text);
-                    Assert.Equal("+79001234567", Ui.Find<TextBox>(Ui.Page<UserControlIp6aUsers>(form), "textBoxAdmin2").Text);
-                    UserControlIp6aOutputsRf outputs = Ui.Page<UserControlIp6aOutputsRf>(form);
-                    Assert.Equal(2, Ui.Find<ComboBox>(outputs, "comboBox3").SelectedIndex);
-                    Assert.Equal("Сирена двора", Ui.Find<TextBox>(outputs, "textBoxName3").Text);
-                    Assert.Equal("Выход 1", Ui.Find<TextBox>(outputs, "textBoxName1").Text);
-                    form.SaveConfig(saved);
-                }
-                using (FormMain form = Ui.Window("ИПРо-2"))
-                {
-                    form.LoadConfig(saved);
-                    Assert.Equal("Сирена двора", Ui.Find<TextBox>(Ui.Page<UserControlIp6aOutputsRf>(form), "textBoxName3").Text);
-                    form.SaveConfig(again);
-                }
-            }
-            Assert.Equal(File.ReadAllText(saved), File.ReadAllText(again));
+                UserControlIpOldCommon common = Ui.Page<UserControlIpOldCommon>(form);
+                Ui.Find<NumericUpDown>(common, "numericUpDownDelayArm").Value = 30;
+                Ui.Find<CheckBox>(common, "checkBoxSound").Checked = false;
+                UserControlIp6aGsm gsm = Ui.Page<UserControlIp6aGsm>(form);
+                Ui.Find<NumericUpDown>(gsm, "numericUpDownSpeaker").Value = 7;
+                Ui.Find<TextBox>(gsm, "textBoxCode").Text = "8";
+                Ui.Choose(Ui.Find<ComboBox>(gsm, "comboBoxOperator2"), 2);
+                Ui.Find<TextBox>(Ui.Page<UserControlIp6aUsers>(form), "textBoxAdmin2").Text = "+79001234567";
+                UserControlIp6aOutputsRf outputs = Ui.Page<UserControlIp6aOutputsRf>(form);
+                Ui.Choose(Ui.Find<ComboBox>(outputs, "comboBox3"), 2);
+                Ui.Find<TextBox>(outputs, "textBoxName3").Text = "Сирена двора";
+            }, form =>
+            {
+                UserControlIp6aInfo info = Ui.Page<UserControlIp6aInfo>(form);
+                Assert.Equal("ИПРо-6", Ui.Find<TextBox>(info, "textBoxDeviceType").Text);
+                Assert.StartsWith("A.1.5 от ", Ui.Find<TextBox>(info, "textBoxFw").Text);
+                UserControlIpOldCommon common = Ui.Page<UserControlIpOldCommon>(form);
+                Assert.Equal(30, Ui.Find<NumericUpDown>(common, "numericUpDownDelayArm").Value);
+                Assert.False(Ui.Find<CheckBox>(common, "checkBoxSound").Checked);
+                Assert.True(Ui.Find<CheckBox>(common, "checkBoxNotifyArm").Checked);
+                UserControlIp6aGsm gsm = Ui.Page<UserControlIp6aGsm>(form);
+                Assert.Equal(7, Ui.Find<NumericUpDown>(gsm, "numericUpDownSpeaker").Value);
+                Assert.Equal("8", Ui.Find<TextBox>(gsm, "textBoxCode").Text);
+                Assert.Equal(2, Ui.Find<ComboBox>(gsm, "comboBoxOperator2").SelectedIndex);
+                Assert.Equal("*102#", Ui.Find<TextBox>(gsm, "textBoxBalance2").Text);
+                Assert.Equal("+79001234567", Ui.Find<TextBox>(Ui.Page<UserControlIp6aUsers>(form), "textBoxAdmin2").Text);
+                UserControlIp6aOutputsRf outputs = Ui.Page<UserControlIp6aOutputsRf>(form);
+                Assert.Equal(2, Ui.Find<ComboBox>(outputs, "comboBox3").SelectedIndex);
+                Assert.Equal("Сирена двора", Ui.Find<TextBox>(outputs, "textBoxName3").Text);
+                Assert.Equal("Выход 1", Ui.Find<TextBox>(outputs, "textBoxName1").Text);
+            }, form => Assert.Equal("Сирена двора", Ui.Find<TextBox>(Ui.Page<UserControlIp6aOutputsRf>(form), "textBoxName3").Text), Ui.Reopen.ReadAsWritten, "--fw", "A.1.5");
         }
 
         [Fact]
         public void Ip6bPagesReadBackWhatTheyWroteAndOpenUnchanged()
         {
-            string saved = Path.GetTempFileName(), again = Path.GetTempFileName();
-            using (StandIn device = new StandIn(6, "--fw", "B.2.0"))
+            using (FormMain form = Ui.Window("ИПРо-6B"))
+                Ui.AssertStacked(form);
+            // объект первого пульта ЧОП считывается как 0000: считанный файл отличается, открывается он
+            Ui.RoundTrip("ИПРо-6B", 6, form =>
             {
-                using (FormMain form = Ui.Window("ИПРо-6B", device.PortName))
-                {
-                    Ui.AssertStacked(form);
-                    form.SetDefaults();
-                    Ui.Find<CheckBox>(Ui.Page<UserControlIpOldCommon>(form), "checkBoxNotifyPwr").Checked = false;
-                    UserControlIp6bGsm gsm = Ui.Page<UserControlIp6bGsm>(form);
-                    Ui.Find<NumericUpDown>(gsm, "numericUpDownMic").Value = 5;
-                    Ui.Choose(Ui.Find<ComboBox>(gsm, "comboBoxOperator1"), 1);
-                    Ui.Find<TextBox>(gsm, "textBoxApn2").Text = "m2m.local";
-                    Ui.Find<TextBox>(Ui.Page<UserControlIp6aUsers>(form), "textBoxAdmin5").Text = "+79007654321";
-                    UserControlIp6bOutputsRf outputs = Ui.Page<UserControlIp6bOutputsRf>(form);
-                    Ui.Choose(Ui.Find<ComboBox>(outputs, "comboBox8"), 4);
-                    Ui.Find<TextBox>(outputs, "textBoxName8").Text = "Свет";
-                    UserControlGuard guard = Ui.Page<UserControlGuard>(form, 1);
-                    Ui.Find<TextBox>(guard, "textBoxObject").Text = "12AB";
-                    Ui.Find<TextBox>(guard, "textBoxCidSmsPhone2").Text = "+79001112233";
-                    Ui.Find<TextBox>(guard, "textBoxSurUrl1").Text = "guard.example.ru";
-                    Ui.Find<TextBox>(guard, "textBoxSurPort1").Text = "5001";
-                    Ui.Find<CheckBox>(guard, "checkBox685Time").Checked = true;
-                    Ui.Find<ComboBox>(guard, "comboBoxCidDtmfPriority").SelectedIndex = 3;
-                    Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
-                }
-                using (FormMain form = Ui.Window("ИПРо-6B", device.PortName))
-                {
-                    Assert.Empty(Ui.Answering(() => Assert.True(form.ReadDevice())));
-                    UserControlIp6bInfo info = Ui.Page<UserControlIp6bInfo>(form);
-                    Assert.StartsWith("B.2.0 от ", Ui.Find<TextBox>(info, "textBoxFw").Text);
-                    Assert.Equal("24,5", Ui.Find<TextBox>(info, "textBoxTemperature").Text.Replace('.', ','));
-                    Assert.False(Ui.Find<CheckBox>(Ui.Page<UserControlIpOldCommon>(form), "checkBoxNotifyPwr").Checked);
-                    UserControlIp6bGsm gsm = Ui.Page<UserControlIp6bGsm>(form);
-                    Assert.Equal(5, Ui.Find<NumericUpDown>(gsm, "numericUpDownMic").Value);
-                    Assert.Equal(1, Ui.Find<ComboBox>(gsm, "comboBoxOperator1").SelectedIndex);
-                    Assert.Equal("internet.mts.ru", Ui.Find<TextBox>(gsm, "textBoxApn1").Text);
-                    Assert.Equal("m2m.local", Ui.Find<TextBox>(gsm, "textBoxApn2").Text);
-                    Assert.Equal("+79007654321", Ui.Find<TextBox>(Ui.Page<UserControlIp6aUsers>(form), "textBoxAdmin5").Text);
-                    UserControlIp6bOutputsRf outputs = Ui.Page<UserControlIp6bOutputsRf>(form);
-                    Assert.Equal(4, Ui.Find<ComboBox>(outputs, "comboBox8").SelectedIndex);
-                    Assert.Equal("Свет", Ui.Find<TextBox>(outputs, "textBoxName8").Text);
-                    UserControlGuard guard = Ui.Page<UserControlGuard>(form, 1);
-                    Assert.True(guard.Enabled);
-                    Assert.Equal("12AB", Ui.Find<TextBox>(guard, "textBoxObject").Text);
-                    Assert.Equal("+79001112233", Ui.Find<TextBox>(guard, "textBoxCidSmsPhone2").Text);
-                    Assert.Equal("guard.example.ru", Ui.Find<TextBox>(guard, "textBoxSurUrl1").Text);
-                    Assert.Equal("5001", Ui.Find<TextBox>(guard, "textBoxSurPort1").Text);
-                    Assert.True(Ui.Find<CheckBox>(guard, "checkBox685Time").Checked);
-                    Assert.Equal(3, Ui.Find<ComboBox>(guard, "comboBoxCidDtmfPriority").SelectedIndex);
-                    Assert.Equal("0000", Ui.Find<TextBox>(Ui.Page<UserControlGuard>(form, 0), "textBoxObject").Text);
-                    form.SaveConfig(saved);
-                }
-                using (FormMain form = Ui.Window("ИПРо-2"))
-                {
-                    form.LoadConfig(saved);
-                    Assert.Equal("12AB", Ui.Find<TextBox>(Ui.Page<UserControlGuard>(form, 1), "textBoxObject").Text);
-                    form.SaveConfig(again);
-                }
-            }
-            Assert.Equal(File.ReadAllText(saved), File.ReadAllText(again));
+                Ui.Find<CheckBox>(Ui.Page<UserControlIpOldCommon>(form), "checkBoxNotifyPwr").Checked = false;
+                UserControlIp6bGsm gsm = Ui.Page<UserControlIp6bGsm>(form);
+                Ui.Find<NumericUpDown>(gsm, "numericUpDownMic").Value = 5;
+                Ui.Choose(Ui.Find<ComboBox>(gsm, "comboBoxOperator1"), 1);
+                Ui.Find<TextBox>(gsm, "textBoxApn2").Text = "m2m.local";
+                Ui.Find<TextBox>(Ui.Page<UserControlIp6aUsers>(form), "textBoxAdmin5").Text = "+79007654321";
+                UserControlIp6bOutputsRf outputs = Ui.Page<UserControlIp6bOutputsRf>(form);
+                Ui.Choose(Ui.Find<ComboBox>(outputs, "comboBox8"), 4);
+                Ui.Find<TextBox>(outputs, "textBoxName8").Text = "Свет";
+                UserControlGuard guard = Ui.Page<UserControlGuard>(form, 1);
+                Ui.Find<TextBox>(guard, "textBoxObject").Text = "12AB";
+                Ui.Find<TextBox>(guard, "textBoxCidSmsPhone2").Text = "+79001112233";
+                Ui.Find<TextBox>(guard, "textBoxSurUrl1").Text = "guard.example.ru";
+                Ui.Find<TextBox>(guard, "textBoxSurPort1").Text = "5001";
+                Ui.Find<CheckBox>(guard, "checkBox685Time").Checked = true;
+                Ui.Find<ComboBox>(guard, "comboBoxCidDtmfPriority").SelectedIndex = 3;
+            }, form =>
+            {
+                UserControlIp6bInfo info = Ui.Page<UserControlIp6bInfo>(form);
+                Assert.StartsWith("B.2.0 от ", Ui.Find<TextBox>(info, "textBoxFw").Text);
+                Assert.Equal("24,5", Ui.Find<TextBox>(info, "textBoxTemperature").Text.Replace('.', ','));
+                Assert.False(Ui.Find<CheckBox>(Ui.Page<UserControlIpOldCommon>(form), "checkBoxNotifyPwr").Checked);
+                UserControlIp6bGsm gsm = Ui.Page<UserControlIp6bGsm>(form);
+                Assert.Equal(5, Ui.Find<NumericUpDown>(gsm, "numericUpDownMic").Value);
+                Assert.Equal(1, Ui.Find<ComboBox>(gsm, "comboBoxOperator1").SelectedIndex);
+                Assert.Equal("internet.mts.ru", Ui.Find<TextBox>(gsm, "textBoxApn1").Text);
+                Assert.Equal("m2m.local", Ui.Find<TextBox>(gsm, "textBoxApn2").Text);
+                Assert.Equal("+79007654321", Ui.Find<TextBox>(Ui.Page<UserControlIp6aUsers>(form), "textBoxAdmin5").Text);
+                UserControlIp6bOutputsRf outputs = Ui.Page<UserControlIp6bOutputsRf>(form);
+                Assert.Equal(4, Ui.Find<ComboBox>(outputs, "comboBox8").SelectedIndex);
+                Assert.Equal("Свет", Ui.Find<TextBox>(outputs, "textBoxName8").Text);
+                UserControlGuard guard = Ui.Page<UserControlGuard>(form, 1);
+                Assert.True(guard.Enabled);
+                Assert.Equal("12AB", Ui.Find<TextBox>(guard, "textBoxObject").Text);
+                Assert.Equal("+79001112233", Ui.Find<TextBox>(guard, "textBoxCidSmsPhone2").Text);
+                Assert.Equal("guard.example.ru", Ui.Find<TextBox>(guard, "textBoxSurUrl1").Text);
+                Assert.Equal("5001", Ui.Find<TextBox>(guard, "textBoxSurPort1").Text);
+                Assert.True(Ui.Find<CheckBox>(guard, "checkBox685Time").Checked);
+                Assert.Equal(3, Ui.Find<ComboBox>(guard, "comboBoxCidDtmfPriority").SelectedIndex);
+                Assert.Equal("0000", Ui.Find<TextBox>(Ui.Page<UserControlGuard>(form, 0), "textBoxObject").Text);
+            }, form => Assert.Equal("12AB", Ui.Find<TextBox>(Ui.Page<UserControlGuard>(form, 1), "textBoxObject").Text), Ui.Reopen.Read, "--fw", "B.2.0");
         }
 
         // Тип выхода дает новый код, не совпадающий с известными; Привязать / Включить / Выключить доходят до устройства

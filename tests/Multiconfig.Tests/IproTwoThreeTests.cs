@@ -67,31 +67,7 @@ namespace Multiconfig.Tests
         [InlineData("ИПРо-3M", 14)]
         public void EveryPageKeepsItsValuesThroughWriteReadSaveAndOpen(string model, int type)
         {
-            string written = Path.GetTempFileName(), read = Path.GetTempFileName(), reopened = Path.GetTempFileName();
-            using (StandIn device = new StandIn(type))
-            {
-                using (FormMain form = Ui.Window(model, device.PortName))
-                {
-                    form.SetDefaults();
-                    ChangeEveryPage(form, model != "ИПРо-2");
-                    Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
-                    form.SaveConfig(written);
-                }
-                using (FormMain form = Ui.Window(model, device.PortName))
-                {
-                    Assert.Empty(Ui.Answering(() => Assert.True(form.ReadDevice())));
-                    Assert.Equal("Считывание завершено", Ui.Status(form));
-                    form.SaveConfig(read);
-                }
-            }
-            using (FormMain form = Ui.Window("Котелок-3"))
-            {
-                Assert.Empty(Ui.Answering(() => form.LoadConfig(read)));
-                form.SaveConfig(reopened);
-            }
-            Assert.Equal(File.ReadAllText(written), File.ReadAllText(read));
-            Assert.Equal(File.ReadAllText(read), File.ReadAllText(reopened));
-            Assert.Contains("Розетка кухни", File.ReadAllText(read));
+            Assert.Contains("Розетка кухни", Ui.RoundTrip(model, type, form => ChangeEveryPage(form, model != "ИПРо-2")));
         }
 
         // Обучение кнопкой страницы: окно ожидания кода закрывается само, когда код пойман; других окон нет
@@ -536,7 +512,7 @@ namespace Multiconfig.Tests
                     Assert.True(sim.ReadOnly);
                     LinkLabel link = Ui.Find<LinkLabel>(info, "linkLabelSim1");
                     Assert.Equal("изменить", link.Text);
-                    typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                    Ui.Click(link);
                     Assert.False(sim.ReadOnly);
                     sim.Text = "+79161234567";
                     Ui.Find<TextBox>(info, "textBoxDeviceName").Text = "Дом";

@@ -77,9 +77,7 @@ namespace Multiconfig.Tests
                 Assert.True(form.ReadDevice());
                 Assert.False(form.Device.Port.IsOpen);
                 Assert.Equal("Котелок-4", Ui.Find<TextBox>(Ui.Page<UserControlKtInfo>(form), "textBoxDeviceType").Text);
-                form.Device.Open();
-                Assert.Equal(new byte[] { 3 }, form.Device.GetParameter(IproDevice.ParameterGroup.Service, 0, 0, 10));
-                form.Device.Close();
+                Assert.Equal(new byte[] { 3 }, Ui.Stored(form, IproDevice.ParameterGroup.Service, 0, 0, 10));
             }
         }
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -44,18 +45,65 @@ namespace Multiconfig.Tests
             return Find<StatusStrip>(form, "statusStrip").Items["toolStripStatusLabel"].Text;
         }
 
-        // Значение параметра, как его хранит устройство
-        public static byte[] Stored(FormMain form, IproDevice.ParameterGroup group, int a, int b, int c)
+        // Обмен окна с устройством в обход страниц: порт открыт только на время ask
+        public static T Ask<T>(FormMain form, Func<IproDevice, T> ask)
         {
             form.Device.Open();
             try
             {
-                return form.Device.GetParameter(group, a, b, c);
+                return ask(form.Device);
             }
             finally
             {
                 form.Device.Close();
             }
+        }
+
+        // Значение параметра, как его хранит устройство
+        public static byte[] Stored(FormMain form, IproDevice.ParameterGroup group, int a, int b, int c)
+        {
+            return Ask(form, d => d.GetParameter(group, a, b, c));
+        }
+
+        // Какой сохраненный файл круговой путь открывает в окне другой модели: считанный, совпадающий с записанным,
+        // или, когда устройство меняет часть значений (емкость, скрытые поля), записанный либо считанный
+        public enum Reopen { ReadAsWritten, Written, Read }
+
+        // По умолчанию -> изменения change -> Записать и сохранить; в новом окне Считать, сохранить и проверки check;
+        // окно другой модели Открывает сохраненное (reopen), проверки opened и снова сохраняет - файл тот же.
+        // Окон сообщений нет. standInArgs - доп. параметры заглушки, например "--fw", "A.1.5". Возвращает открытый файл
+        public static string RoundTrip(string model, int type, Action<FormMain> change, Action<FormMain> check = null, Action<FormMain> opened = null, Reopen reopen = Reopen.ReadAsWritten, params string[] standInArgs)
+        {
+            string written = Path.GetTempFileName(), read = Path.GetTempFileName(), again = Path.GetTempFileName();
+            using (StandIn device = new StandIn(type, standInArgs))
+            {
+                using (FormMain form = Window(model, device.PortName))
+                {
+                    form.SetDefaults();
+                    change(form);
+                    Assert.Empty(Answering(() => Assert.True(form.WriteDevice())));
+                    Assert.Equal("Запись завершена", Status(form));
+                    form.SaveConfig(written);
+                }
+                using (FormMain form = Window(model, device.PortName))
+                {
+                    Assert.Empty(Answering(() => Assert.True(form.ReadDevice())));
+                    Assert.Equal("Считывание завершено", Status(form));
+                    form.SaveConfig(read);
+                    if (check != null) check(form);
+                }
+            }
+            string file = (reopen == Reopen.Written) ? written : read;
+            using (FormMain form = Window(model == "ИПРо-2" ? "Котелок-3" : "ИПРо-2"))
+            {
+                Assert.Empty(Answering(() => form.LoadConfig(file)));
+                if (opened != null) opened(form);
+                form.SaveConfig(again);
+            }
+            string text = File.ReadAllText(file);
+            if (reopen == Reopen.ReadAsWritten) Assert.Equal(File.ReadAllText(written), text);
+            Assert.Equal(text, File.ReadAllText(again));
+            return text;
         }
 
         // Переход на другую вкладку и обратно: окно раздаёт выходы и названия зон
@@ -64,6 +112,34 @@ namespace Multiconfig.Tests
             TabControl tabs = Find<TabControl>(form, "tabControlPages");
             tabs.SelectedIndex = 1;
             tabs.SelectedIndex = 0;
+        }
+
+        // Щелчок по ссылке, как мышью
+        public static void Click(LinkLabel link)
+        {
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+        }
+
+        // Расписание страницы климата: в окне кнопки "Расписание" ячейка [hour, day] получает value, затем ОК
+        public static void EditSchedule(Control climat, int hour, int day, decimal value)
+        {
+            Answering(() => Find<Button>(climat, "buttonShedule").PerformClick(), f =>
+            {
+                Find<DataGridView>(f, "dataGridViewTemp")[hour, day].Value = value;
+                Find<Button>(f, "buttonOk").PerformClick();
+            });
+        }
+
+        // Расписание страницы климата, как его показывает окно кнопки "Расписание" ([день, час]); окно закрывается отменой
+        public static decimal[,] Schedule(Control climat)
+        {
+            decimal[,] values = null;
+            Answering(() => Find<Button>(climat, "buttonShedule").PerformClick(), f =>
+            {
+                values = ((FormSheduleTemp)f).Values;
+                f.DialogResult = DialogResult.Cancel;
+            });
+            return values;
         }
 
         // Страницы вкладки "Настройки" идут одна под другой, не перекрывая друг друга
