@@ -160,13 +160,17 @@ namespace Multiconfig.Tests
         public static List<string> Answering(Action action, Action<Form> respond)
         {
             List<string> texts = new List<string>();
+            HashSet<Form> elsewhere = new HashSet<Form>();
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
                 {
+                    // окно другого потока (журнал читается в своём) отвечает в своём потоке, один раз
+                    if (f.InvokeRequired && !elsewhere.Add(f)) continue;
                     texts.Add(DialogText(f));
-                    respond(f);
+                    if (f.InvokeRequired) f.BeginInvoke(respond, f);
+                    else respond(f);
                 }
             };
             timer.Start();
@@ -195,7 +199,7 @@ namespace Multiconfig.Tests
                     f.DialogResult = answer;
                     return;
                 }
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog)).Text = path;
+                typeof(FileDialog).GetMethod("SetFileAndDirectory", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { path });
                 typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { dialog, EventArgs.Empty });
             };
         }
