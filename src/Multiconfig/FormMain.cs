@@ -255,10 +255,13 @@ namespace Multiconfig
             }
         }
 
-        // Сначала страницы, задающие выходы, затем остальные
-        private List<InterfaceModule> OrderedModules()
+        // Сначала страницы, задающие выходы (их producers), затем остальные
+        private List<InterfaceModule> OrderedModules(out int producers)
         {
-            return modules.Where(m => m.GetOutputs() != null).Concat(modules.Where(m => m.GetOutputs() == null)).ToList();
+            List<InterfaceModule> ordered = modules.Where(m => m.GetOutputs() != null).ToList();
+            producers = ordered.Count;
+            ordered.AddRange(modules.Except(ordered));
+            return ordered;
         }
 
         #endregion
@@ -294,8 +297,8 @@ namespace Multiconfig
                 foreach (InterfaceModule m in modules) m.SetBoardRevision(rev);
 
                 success = true;
-                List<InterfaceModule> ordered = OrderedModules();
-                int producers = ordered.Count(m => m.GetOutputs() != null);
+                int producers;
+                List<InterfaceModule> ordered = OrderedModules(out producers);
                 for (int i = 0; i < ordered.Count; i++)
                 {
                     // считанные выходы - страницам, которые их используют, до их чтения
@@ -329,7 +332,7 @@ namespace Multiconfig
 
         public void SetDefaults()
         {
-            foreach (InterfaceModule m in OrderedModules()) m.Defaults();
+            foreach (InterfaceModule m in OrderedModules(out _)) m.Defaults();
             UpdateOutputs();
         }
 
@@ -360,10 +363,13 @@ namespace Multiconfig
             if (!models.Contains(name)) throw new XmlException("Неизвестная модель: " + name);
 
             SelectModel(name);
-            List<InterfaceModule> ordered = OrderedModules();
-            foreach (InterfaceModule m in ordered.Where(m => m.GetOutputs() != null)) m.SetXml(root);
-            UpdateOutputs();
-            foreach (InterfaceModule m in ordered.Where(m => m.GetOutputs() == null)) m.SetXml(root);
+            int producers;
+            List<InterfaceModule> ordered = OrderedModules(out producers);
+            for (int i = 0; i < ordered.Count; i++)
+            {
+                if (i == producers) UpdateOutputs();
+                ordered[i].SetXml(root);
+            }
             UpdateOutputs();
         }
 

@@ -2,7 +2,6 @@ namespace Multiconfig.Properties
 {
     using System;
 
-
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "17.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
@@ -58,78 +57,6 @@ namespace Multiconfig.Properties
             get
             {
                 object obj = ResourceManager.GetObject("remote1", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-
-        internal static System.Drawing.Bitmap sensor_none
-        {
-            get
-            {
-                object obj = ResourceManager.GetObject("sensor_none", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-
-        internal static System.Drawing.Bitmap sensor_door
-        {
-            get
-            {
-                object obj = ResourceManager.GetObject("sensor_door", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-
-        internal static System.Drawing.Bitmap sensor_motion
-        {
-            get
-            {
-                object obj = ResourceManager.GetObject("sensor_motion", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-
-        internal static System.Drawing.Bitmap sensor_glass
-        {
-            get
-            {
-                object obj = ResourceManager.GetObject("sensor_glass", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-
-        internal static System.Drawing.Bitmap sensor_button
-        {
-            get
-            {
-                object obj = ResourceManager.GetObject("sensor_button", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-
-        internal static System.Drawing.Bitmap sensor_leak
-        {
-            get
-            {
-                object obj = ResourceManager.GetObject("sensor_leak", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-
-        internal static System.Drawing.Bitmap sensor_smoke
-        {
-            get
-            {
-                object obj = ResourceManager.GetObject("sensor_smoke", resourceCulture);
-                return ((System.Drawing.Bitmap)(obj));
-            }
-        }
-
-        internal static System.Drawing.Bitmap sensor_resistive
-        {
-            get
-            {
-                object obj = ResourceManager.GetObject("sensor_resistive", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
