@@ -11,7 +11,6 @@ namespace Multiconfig.Tests
 {
     public sealed class StandIn : IDisposable
     {
-        private static readonly object buildLock = new object();
         private readonly Process socat;
         private readonly StringBuilder errors = new StringBuilder();
         private readonly ManualResetEvent ready = new ManualResetEvent(false);
@@ -100,7 +99,7 @@ namespace Multiconfig.Tests
             }
         }
 
-        // stubs/DeviceStandIn/bin/Debug/net48/DeviceStandIn.exe beside the root Multiconfig.csproj, built if missing
+        // stubs/DeviceStandIn/bin/Debug/net48/DeviceStandIn.exe beside the root Multiconfig.csproj (the test build builds it)
         private static string FindStandIn()
         {
             // the test assembly's folder (before any shadow copy), else the base or current folder
@@ -118,28 +117,7 @@ namespace Multiconfig.Tests
             if (dir == null)
                 throw new InvalidOperationException("Multiconfig.csproj not found above " + typeof(StandIn).Assembly.Location);
 
-            string project = Path.Combine(dir.FullName, "stubs", "DeviceStandIn");
-            string exe = Path.Combine(project, "bin", "Debug", "net48", "DeviceStandIn.exe");
-            lock (buildLock)
-            {
-                if (!File.Exists(exe))
-                {
-                    ProcessStartInfo psi = new ProcessStartInfo("dotnet", "build \"" + project + "\"")
-                    {
-                        UseShellExecute = false,
-                        RedirectStandardOutput = true,
-                        RedirectStandardError = true
-                    };
-                    using (Process build = Process.Start(psi))
-                    {
-                        string output = build.StandardOutput.ReadToEnd() + build.StandardError.ReadToEnd();
-                        build.WaitForExit();
-                        if (build.ExitCode != 0 || !File.Exists(exe))
-                            throw new InvalidOperationException("dotnet build of the device stand-in failed:\n" + output);
-                    }
-                }
-            }
-            return exe;
+            return Path.Combine(dir.FullName, "stubs", "DeviceStandIn", "bin", "Debug", "net48", "DeviceStandIn.exe");
         }
 
         // Processes whose parent is pid (from /proc/N/stat: "pid (comm) state ppid ...")
