@@ -38,7 +38,6 @@ namespace Multiconfig
             if (comboBoxPort.Items.Count > 0) comboBoxPort.SelectedIndex = 0;
 
             comboBoxModel.Items.AddRange(models);
-            comboBoxModel.SelectedIndex = 0;
         }
 
         public IproDevice Device
@@ -216,6 +215,7 @@ namespace Multiconfig
                     c.Dock = DockStyle.Top;
                     main.Controls.Add(c);
                     c.BringToFront();
+                    c.Leave += page_Leave;
                 }
                 m.Clear();
             }
@@ -270,12 +270,28 @@ namespace Multiconfig
 
         public bool ReadDevice()
         {
-            return Exchange(false);
+            return OnSettingsTab(() => Exchange(false));
         }
 
         public bool WriteDevice()
         {
-            return Exchange(true);
+            return OnSettingsTab(() => Exchange(true));
+        }
+
+        // Страницы передают и сохраняют группы, которые показывает выбранный режим (Visible): на время
+        // обмена и сохранения открыта вкладка "Настройки", затем снова та, что была открыта
+        private bool OnSettingsTab(Func<bool> action)
+        {
+            TabPage shown = tabControlPages.SelectedTab;
+            tabControlPages.SelectedIndex = 0;
+            try
+            {
+                return action();
+            }
+            finally
+            {
+                tabControlPages.SelectedTab = shown;
+            }
         }
 
         private bool Exchange(bool write)
@@ -306,6 +322,8 @@ namespace Multiconfig
                     UpdateStatus(write ? ordered[i].strWrite : ordered[i].strRead, 100 * i / ordered.Count);
                     if (!(write ? ordered[i].Write(dev) : ordered[i].Read(dev))) success = false;
                 }
+                // чтение сбрасывает поля страниц: ограничения платы - снова
+                if (!write) foreach (InterfaceModule m in modules) m.SetBoardRevision(rev);
                 if (write) UpdateStatus(success ? "Запись завершена" : "Запись завершена с ошибками", 100);
                 else UpdateStatus(success ? "Считывание завершено" : "Считывание завершено с ошибками", 100);
             }
@@ -342,16 +360,20 @@ namespace Multiconfig
 
         public void SaveConfig(string fileName)
         {
-            using (XmlTextWriter writer = new XmlTextWriter(fileName, Encoding.UTF8))
+            OnSettingsTab(() =>
             {
-                writer.Formatting = Formatting.Indented;
-                writer.WriteStartDocument();
-                writer.WriteStartElement("config");
-                writer.WriteAttributeString("model", model);
-                foreach (InterfaceModule m in modules) m.GetXml(writer);
-                writer.WriteEndElement();
-                writer.WriteEndDocument();
-            }
+                using (XmlTextWriter writer = new XmlTextWriter(fileName, Encoding.UTF8))
+                {
+                    writer.Formatting = Formatting.Indented;
+                    writer.WriteStartDocument();
+                    writer.WriteStartElement("config");
+                    writer.WriteAttributeString("model", model);
+                    foreach (InterfaceModule m in modules) m.GetXml(writer);
+                    writer.WriteEndElement();
+                    writer.WriteEndDocument();
+                }
+                return true;
+            });
         }
 
         public void LoadConfig(string fileName)
@@ -425,6 +447,12 @@ namespace Multiconfig
 
         #region События
 
+        // Первые страницы строятся, когда у окна уже есть размер
+        private void FormMain_Load(object sender, EventArgs e)
+        {
+            comboBoxModel.SelectedIndex = 0;
+        }
+
         private void comboBoxModel_SelectedIndexChanged(object sender, EventArgs e)
         {
             BuildPages();
@@ -436,6 +464,12 @@ namespace Multiconfig
         }
 
         private void tabControlPages_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            UpdateOutputs();
+        }
+
+        // Переход к другой странице вкладки "Настройки" - как переход на другую вкладку
+        private void page_Leave(object sender, EventArgs e)
         {
             UpdateOutputs();
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -66,6 +67,44 @@ namespace Multiconfig.Tests
                 Assert.Equal("Беспроводной выход 1", Ui.Find<ComboBox>(Ui.Page<UserControlKtGasZone>(form), "comboBoxOut1").Text);
                 Ui.AssertStacked(form);
             });
+        }
+
+        // Записать, Считать и Сохранить с открытой вкладкой "Газовая зона": OpenTherm и звук не пропускаются
+        [Fact]
+        public void OpenThermAndBuzzerTravelWhicheverTabIsOpen()
+        {
+            string file = Path.GetTempFileName();
+            using (StandIn device = new StandIn(13))
+            {
+                using (FormMain form = Ui.Window("Котелок-4M", device.PortName))
+                {
+                    form.SetDefaults();
+                    UserControlKt4Climat climat = Ui.Page<UserControlKt4Climat>(form);
+                    Ui.Choose(Ui.Find<ComboBox>(climat, "comboBoxMode"), 3);
+                    Ui.Choose(Ui.Find<ComboBox>(climat, "comboBoxBoilerMfg"), 2);
+                    Ui.Choose(Ui.Find<ComboBox>(climat, "comboBoxBoilerModel"), 3);
+                    Ui.Find<CheckBox>(Ui.Page<UserControlKtCommon>(form), "checkBoxBeeper").Checked = false;
+                    GasTab(form);
+                    Assert.Empty(Ui.Answering(() => Assert.True(form.WriteDevice())));
+                    Assert.Equal(new byte[] { 0 }, Ui.Stored(form, IproDevice.ParameterGroup.Common, 0, 0, 4));
+                }
+                using (FormMain form = Ui.Window("Котелок-4M", device.PortName))
+                {
+                    TabPage gas = GasTab(form);
+                    Assert.Empty(Ui.Answering(() => Assert.True(form.ReadDevice())));
+                    form.SaveConfig(file);
+                    Assert.Same(gas, Ui.Find<TabControl>(form, "tabControlPages").SelectedTab);
+                    Assert.Equal("Luna 3", Ui.Find<ComboBox>(Ui.Page<UserControlKt4Climat>(form), "comboBoxBoilerModel").Text);
+                }
+            }
+            Assert.Contains("OT+", File.ReadAllText(file));
+        }
+
+        private static TabPage GasTab(FormMain form)
+        {
+            TabControl tabs = Ui.Find<TabControl>(form, "tabControlPages");
+            tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().First(p => p.Text == "Газовая зона");
+            return tabs.SelectedTab;
         }
 
         [Fact]

@@ -49,9 +49,9 @@ namespace Multiconfig.Tests
             File.WriteAllText(Path.Combine(dir, "gate2_app.md5"), md5 + "  gate2_app.ipr\n");
         }
 
-        private static string Update()
+        private static string Update(string model = "11")
         {
-            using (StandIn device = new StandIn(5, "--model", "11", "--fwver", "2.0"))
+            using (StandIn device = new StandIn(5, "--model", model, "--fwver", "2.0"))
             using (FormMain form = Ui.Window("Шлагбаум", device.PortName))
             {
                 return string.Join("\n", Ui.Answering(() => Ui.Find<System.Windows.Forms.Button>(form, "buttonFirmware").PerformClick()));
@@ -76,6 +76,13 @@ namespace Multiconfig.Tests
             Assert.Equal("Отстутсвует обновление для подключенного устройства", Update());
             Publish("2.1", "00000000000000000000000000000000");
             Assert.EndsWith("Не удалось скачать файл обновления", Update());
+        }
+
+        // Нет папки модели на сервере (протечка, leakage1): сообщение программы, окно остаётся
+        [Fact]
+        public void MissingFirmwareFolderGivesTheNotFoundMessage()
+        {
+            Assert.Equal("Не найдено обновление для подключенного устройства", Update("10"));
         }
     }
 }

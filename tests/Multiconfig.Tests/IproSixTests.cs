@@ -179,7 +179,7 @@ namespace Multiconfig.Tests
             }
         }
 
-        // Плата ниже B.0: оператор и баланс GSM и пульты ЧОП недоступны; плата B.1 в том же окне их возвращает
+        // Плата ниже B.0: оператор и баланс GSM и пульты ЧОП недоступны, и после чтения; плата B.1 в том же окне их возвращает
         [Fact]
         public void BoardBelowB0DisablesGsmOperatorAndSecurityConsoles()
         {
@@ -189,6 +189,7 @@ namespace Multiconfig.Tests
             {
                 UserControlIp6bGsm gsm = Ui.Page<UserControlIp6bGsm>(form);
                 string[] limited = { "comboBoxOperator1", "textBoxBalance1", "comboBoxOperator2", "textBoxBalance2" };
+                Ui.Choose(Ui.Find<ComboBox>(gsm, "comboBoxOperator1"), 1); // МТС, как из открытого файла: чтение сбросит его
                 Assert.Empty(Ui.Answering(() => Assert.True(form.ReadDevice())));
                 Assert.All(limited, name => Assert.False(Ui.Find<Control>(gsm, name).Enabled));
                 Assert.True(Ui.Find<Control>(gsm, "textBoxApn1").Enabled);

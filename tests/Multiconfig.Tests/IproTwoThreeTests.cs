@@ -20,6 +20,7 @@ namespace Multiconfig.Tests
             Ui.Find<TextBox>(Ui.Page<UserControlKtInfo>(form), "textBoxDevicePass").Text = "4321";
             Ui.Find<NumericUpDown>(Ui.Page<UserControlIp2Common>(form), "numericUpDownDelayArm").Value = 30;
             Ui.Find<CheckBox>(Ui.Page<UserControlIp2Common>(form), "checkBoxNotifySMS").Checked = false;
+            Ui.Find<RadioButton>(Ui.Page<UserControlIp2Common>(form), "radioButtonSMSalways").Checked = true;
             Ui.Choose(Ui.Find<ComboBox>(Ui.Page<UserControlKtGsm>(form), "comboBoxOperator"), 3);
             Ui.Find<TextBox>(Ui.Page<UserControlKtUsers>(form), "textBoxAdmin2").Text = "+79001234567";
 
@@ -67,7 +68,26 @@ namespace Multiconfig.Tests
         [InlineData("ИПРо-3M", 14)]
         public void EveryPageKeepsItsValuesThroughWriteReadSaveAndOpen(string model, int type)
         {
-            Assert.Contains("Розетка кухни", Ui.RoundTrip(model, type, form => ChangeEveryPage(form, model != "ИПРо-2")));
+            Assert.Contains("Розетка кухни", Ui.RoundTrip(model, type, form => ChangeEveryPage(form, model != "ИПРо-2"),
+                opened: form => Assert.True(Ui.Find<RadioButton>(Ui.Page<UserControlIp2Common>(form), "radioButtonSMSalways").Checked)));
+        }
+
+        // Страницы модели, показанной при запуске, строятся по размеру окна, как после выбора модели
+        [Fact]
+        public void PagesOfTheModelShownAtStartAreLaidOutAsWhenChosen()
+        {
+            using (FormMain form = new FormMain())
+            {
+                form.Show();
+                Application.DoEvents();
+                Func<int[]> widths = () => new[] {
+                    Ui.Find<TextBox>(Ui.Page<UserControlIp7Outputs>(form), "textBoxRfName1").Width,
+                    Ui.Find<TextBox>(Ui.Page<UserControlIp7Remotes>(form), "textBoxName1").Width };
+                int[] atStart = widths();
+                form.SelectModel("ИПРо-3");
+                form.SelectModel("ИПРо-2");
+                Assert.Equal(widths(), atStart);
+            }
         }
 
         // Обучение кнопкой страницы: окно ожидания кода закрывается само, когда код пойман; других окон нет
@@ -78,6 +98,7 @@ namespace Multiconfig.Tests
             Assert.All(texts, t => Assert.Equal("Ожидание кода", t));
         }
 
+        // Названия раздаются при переходе к другой странице той же вкладки, как при переходе на другую вкладку
         [Fact]
         public void RadioOutputAndZoneNamesFlowToTheOtherPages()
         {
@@ -86,17 +107,21 @@ namespace Multiconfig.Tests
                 form.SetDefaults();
                 UserControlIp7Outputs outputs = Ui.Page<UserControlIp7Outputs>(form);
                 Ui.Choose(Ui.Find<ComboBox>(outputs, "comboBoxRf5"), 1);
-                Ui.Find<TextBox>(outputs, "textBoxRfName5").Text = "Котёл";
                 UserControlIp2WiredZone wired = Ui.Page<UserControlIp2WiredZone>(form);
-                Ui.Find<TextBox>(Ui.Page<UserControlIp2WiredZone>(form, 1), "textBoxMsg").Text = "Гараж";
-                Ui.Find<TextBox>(Ui.Page<UserControlIp2WirelessZone>(form, 9), "textBoxMsg").Text = "Чердак";
-                Ui.TurnPage(form);
+                UserControlIp2ZoneGroup group = Ui.Page<UserControlIp2ZoneGroup>(form);
+                TextBox[] boxes = { Ui.Find<TextBox>(outputs, "textBoxRfName5"), Ui.Find<TextBox>(Ui.Page<UserControlIp2WiredZone>(form, 1), "textBoxMsg"), Ui.Find<TextBox>(Ui.Page<UserControlIp2WirelessZone>(form, 9), "textBoxMsg") };
+                string[] names = { "Котёл", "Гараж", "Чердак" };
+                for (int i = 0; i < boxes.Length; i++)
+                {
+                    boxes[i].Select();
+                    boxes[i].Text = names[i];
+                }
+                Ui.Find<CheckBox>(group, "checkBoxRf10").Select();
 
                 ComboBox zoneOut = Ui.Find<ComboBox>(wired, "comboBoxOut1");
                 Assert.Contains("Котёл", zoneOut.Items.Cast<string>());
                 Assert.Contains("Котёл", Ui.Find<ComboBox>(Ui.Page<UserControlIp2WirelessZone>(form), "comboBoxOut2").Items.Cast<string>());
                 Assert.Contains("Котёл", Ui.Find<ComboBox>(Ui.Page<UserControlIp7Remotes>(form), "comboBoxOut3").Items.Cast<string>());
-                UserControlIp2ZoneGroup group = Ui.Page<UserControlIp2ZoneGroup>(form);
                 Assert.Equal("Гараж", Ui.Find<TextBox>(group, "textBoxWr2").Text);
                 Assert.Equal("Чердак", Ui.Find<TextBox>(group, "textBoxRf10").Text);
 

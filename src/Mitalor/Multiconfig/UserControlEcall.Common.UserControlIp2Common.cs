@@ -261,7 +261,7 @@ namespace Multiconfig
             checkBoxSoundArm.Checked = xml.ReadParam(sectionNode, "sound") == "1" ? true : false;
             checkBoxAlarmPush.Checked = xml.ReadParam(sectionNode, "alarmPush") == "0" ? false : true;
             checkBoxAlarmSMS.Checked = xml.ReadParam(sectionNode, "alarmSMS") == "0" ? false : true;
-            radioButtonSMSnoPush.Checked = xml.ReadParam(sectionNode, "alarmSMSnoPush") == "0" ? false : true;
+            (xml.ReadParam(sectionNode, "alarmSMSnoPush") == "0" ? radioButtonSMSalways : radioButtonSMSnoPush).Checked = true;
             checkBoxAlarmCall.Checked = xml.ReadParam(sectionNode, "alarmCall") == "0" ? false : true;
             checkBoxNotifyPush.Checked = xml.ReadParam(sectionNode, "notifyPush") == "0" ? false : true;
             checkBoxNotifySMS.Checked = xml.ReadParam(sectionNode, "notifySMS") == "0" ? false : true;

@@ -60,9 +60,16 @@ namespace Multiconfig
             using (var client = new WebClient())
             {
                 client.Credentials = new NetworkCredential("anonymous", "");
-                Byte[] data = client.DownloadData(path);
+                try
+                {
+                    Byte[] data = client.DownloadData(path);
 
-                return data;
+                    return data;
+                }
+                catch (WebException)
+                {
+                    return null;
+                }
             }
         }
 
