@@ -10,10 +10,12 @@ namespace Multiconfig.Tests
     // Журнал событий и сервисный терминал
     public class LoggerTerminalTests
     {
-        // Открывает вкладку журнала и нажимает кнопку; ждёт, пока окно снова не станет доступно
+        // Открывает вкладку журнала и нажимает кнопку; ждёт, пока окно снова не станет доступно (кнопка
+        // находится заранее: журнал читает свой поток, он меняет таблицу, пока тест ждёт)
         private static DataGridView PressOnLog(FormMain form, string button, Action<Form> respond, out System.Collections.Generic.List<string> texts)
         {
             UserControlLogger log = Ui.Page<UserControlLogger>(form);
+            Button read = Ui.Find<Button>(form, "buttonRead");
             Ui.Find<TabControl>(form, "tabControlPages").SelectedTab = (TabPage)log.Parent;
             texts = Ui.Answering(() =>
             {
@@ -24,7 +26,7 @@ namespace Multiconfig.Tests
                     Application.DoEvents();
                     System.Threading.Thread.Sleep(20);
                 }
-                while (!(Ui.Find<Button>(form, "buttonRead").Enabled && sw.ElapsedMilliseconds > 500) && sw.ElapsedMilliseconds < 30000);
+                while (!(read.Enabled && sw.ElapsedMilliseconds > 500) && sw.ElapsedMilliseconds < 30000);
             }, respond);
             return Ui.Find<DataGridView>(log, "dataGridView1");
         }
