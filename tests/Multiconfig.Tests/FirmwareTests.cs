@@ -1,7 +1,9 @@
 using System;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
 using Xunit;
@@ -17,6 +19,7 @@ namespace Multiconfig.Tests
 
         public FirmwareTests()
         {
+            UseTestsConfig();
             Directory.CreateDirectory(Path.Combine(root, "firmware", "gate2"));
             server = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p 2121 -d " + root) { UseShellExecute = false, RedirectStandardError = true });
             server.BeginErrorReadLine();
@@ -33,6 +36,18 @@ namespace Multiconfig.Tests
                     System.Threading.Thread.Sleep(100);
                 }
             }
+        }
+
+        // Тесты идут в домене самого testhost (xunit.runner.json: appDomain denied), у которого своя конфигурация:
+        // домену передаётся конфигурация сборки тестов (App.config, FirmwareServer = этот компьютер), как это
+        // делал домен xunit. Mono: AppDomain.getSetup и ConfigurationManager.configSystem
+        private static void UseTestsConfig()
+        {
+            BindingFlags any = BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+            AppDomainSetup setup = (AppDomainSetup)typeof(AppDomain).GetMethod("getSetup", any).Invoke(AppDomain.CurrentDomain, null);
+            setup.ConfigurationFile = typeof(FirmwareTests).Assembly.Location + ".config";
+            Type system = typeof(ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem");
+            typeof(ConfigurationManager).GetField("configSystem", any).SetValue(null, Activator.CreateInstance(system, true));
         }
 
         public void Dispose()

@@ -16,13 +16,6 @@ namespace Multiconfig.Tests
         public static FormMain Window(string model, string port = null)
         {
             FormMain form = new FormMain();
-            // Шрифты и рисунки закрытого окна и его страниц освобождают финализаторы (libgdiplus): они идут здесь,
-            // пока окна ничего не делают, а не в потоке финализатора рядом с другим окном или при выходе процесса
-            form.Disposed += (s, e) =>
-            {
-                GC.Collect();
-                GC.WaitForPendingFinalizers();
-            };
             form.Show();
             form.SelectModel(model);
             if (port != null) Find<ComboBox>(form, "comboBoxPort").Text = port;
