@@ -17,9 +17,13 @@ namespace Multiconfig.Tests
         private readonly Process server;
         private readonly byte[] firmware = Encoding.ASCII.GetBytes("firmware image 2.1");
 
-        public FirmwareTests()
+        static FirmwareTests()
         {
             UseTestsConfig();
+        }
+
+        public FirmwareTests()
+        {
             Directory.CreateDirectory(Path.Combine(root, "firmware", "gate2"));
             server = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p 2121 -d " + root) { UseShellExecute = false, RedirectStandardError = true });
             server.BeginErrorReadLine();
