@@ -187,7 +187,7 @@ namespace Multiconfig.Tests
         }
 
         // Ответ на модальные окна: файловому диалогу Mono (форма CommonDialog) - путь path и кнопка
-        // «Открыть»/«Сохранить», прочим окнам - answer
+        // «Открыть»/«Сохранить», как пользователь: когда список папки показан; прочим окнам - answer
         public static Action<Form> AnswerFile(string path, DialogResult answer = DialogResult.OK)
         {
             return f =>
@@ -200,8 +200,20 @@ namespace Multiconfig.Tests
                     return;
                 }
                 typeof(FileDialog).GetMethod("SetFileAndDirectory", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { path });
+                Listed(dialog);
                 typeof(FileDialog).GetMethod("OnClickOpenSaveButton", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dialog, new object[] { dialog, EventArgs.Empty });
             };
+        }
+
+        // Диалог Mono читает папку в своём потоке и отдаёт список окну; закрытый раньше, он оставляет поток
+        // без окна ("Cannot call Invoke or BeginInvoke..."). Ждём поток и показываем список
+        private static void Listed(FileDialog dialog)
+        {
+            object view = typeof(FileDialog).GetField("mwfFileView", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+            object vfs = view.GetType().GetField("vfs", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
+            System.Threading.Thread worker = (System.Threading.Thread)vfs.GetType().GetField("worker", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(vfs);
+            if (worker != null) worker.Join();
+            Application.DoEvents();
         }
 
         private static string DialogText(Form f)
