@@ -76,7 +76,7 @@ namespace Multiconfig.Tests
         [Fact]
         public void PagesOfTheModelShownAtStartAreLaidOutAsWhenChosen()
         {
-            using (FormMain form = new FormMain())
+            using (FormMain form = Ui.NewWindow())
             {
                 form.Show();
                 Application.DoEvents();

@@ -15,12 +15,65 @@ namespace Multiconfig.Tests
     {
         public static FormMain Window(string model, string port = null)
         {
-            FormMain form = new FormMain();
+            FormMain form = NewWindow();
             form.Show();
             form.SelectModel(model);
             if (port != null) Find<ComboBox>(form, "comboBoxPort").Text = port;
             Application.DoEvents();
             return form;
+        }
+
+        // Графику окон (поверхности cairo-xlib) Mono оставляет и финализатору, а cairo 1.16 ведёт список поверхностей
+        // экрана без блокировки: финализатор рядом с рисующим окном портит кучу. Пока окна тестов открыты, поток
+        // финализатора стоит в заслонке; закрылось последнее - он проходит свою очередь, пока тест ждёт
+        public static FormMain NewWindow()
+        {
+            if (windows++ == 0) Park();
+            FormMain form = new FormMain();
+            form.Disposed += (s, e) =>
+            {
+                if (--windows > 0) return;
+                held.Set();
+                GC.WaitForPendingFinalizers();
+            };
+            return form;
+        }
+
+        private static int windows;
+        private static System.Threading.ManualResetEvent held;
+
+        private sealed class Gate
+        {
+            private readonly System.Threading.ManualResetEvent parked, open;
+
+            public Gate(System.Threading.ManualResetEvent parked, System.Threading.ManualResetEvent open)
+            {
+                this.parked = parked;
+                this.open = open;
+            }
+
+            // окно, не закрытое упавшим тестом, держит заслонку не дольше минуты
+            ~Gate()
+            {
+                parked.Set();
+                open.WaitOne(TimeSpan.FromMinutes(1));
+            }
+        }
+
+        private static void Park()
+        {
+            System.Threading.ManualResetEvent parked = new System.Threading.ManualResetEvent(false);
+            held = new System.Threading.ManualResetEvent(false);
+            NewGate(parked, held);
+            GC.Collect(0);
+            while (!parked.WaitOne(1000)) GC.Collect();
+        }
+
+        // Заслонка создаётся в своём кадре стека, чтобы сборщик Mono не принял её за живую
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private static void NewGate(System.Threading.ManualResetEvent parked, System.Threading.ManualResetEvent open)
+        {
+            new Gate(parked, open);
         }
 
         public static T Find<T>(Control root, string name) where T : Control
