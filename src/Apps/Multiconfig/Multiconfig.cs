@@ -251,7 +251,8 @@ namespace Multiconfig
             if (buf1.Length > 0)
             {
                 dev.Port.Read(buf1, 0, buf1.Length);
-                textBox1.AppendText(Encoding.GetEncoding(1251).GetString(buf1));
+                string text = Encoding.GetEncoding(1251).GetString(buf1);
+                BeginInvoke(new MethodInvoker(delegate { textBox1.AppendText(text); }));
             }
         }
 
