@@ -251,9 +251,12 @@ namespace Multiconfig
                 if (!dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 4, data.ToArray()))
                 {
                     dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 14, data.ToArray());
-                    dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 10, new byte[] { (byte)(data[1] == 0 ? data[2] : (data[1] == 1 ? data[2] + dev.OutWrCount : data[2] + dev.OutWrCount + dev.OutRfCount)) });
-                    dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 12, new byte[] { (byte)data[3] });
-                    dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 16, new byte[] { data[4], data[5] });
+                    if (data.Count >= 6)
+                    {
+                        dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 10, new byte[] { (byte)(data[1] == 0 ? data[2] : (data[1] == 1 ? data[2] + dev.OutWrCount : data[2] + dev.OutWrCount + dev.OutRfCount)) });
+                        dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 12, new byte[] { (byte)data[3] });
+                        dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 16, new byte[] { data[4], data[5] });
+                    }
                 }
 
                 data = new System.Collections.Generic.List<byte>();
@@ -284,9 +287,12 @@ namespace Multiconfig
                 if (!dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 5, data.ToArray()))
                 {
                     dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 15, data.ToArray());
-                    dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 11, new byte[] { (byte)(data[1] == 0 ? data[2] : (data[1] == 1 ? data[2] + dev.OutWrCount : data[2] + dev.OutWrCount + dev.OutRfCount)) });
-                    dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 13, new byte[] { (byte)data[3] });
-                    dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 17, new byte[] { data[4], data[5] });
+                    if (data.Count >= 6)
+                    {
+                        dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 11, new byte[] { (byte)(data[1] == 0 ? data[2] : (data[1] == 1 ? data[2] + dev.OutWrCount : data[2] + dev.OutWrCount + dev.OutRfCount)) });
+                        dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 13, new byte[] { (byte)data[3] });
+                        dev.SetParameter(IproDevice.ParameterGroup.Remotes, 0, 0, 17, new byte[] { data[4], data[5] });
+                    }
                 }
             }
             catch (Exception e)
