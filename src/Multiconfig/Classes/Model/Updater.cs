@@ -78,7 +78,7 @@ namespace Multiconfig
             string name = type.Substring(0, type.IndexOf('.'));
             byte[] fdata;
             if ((fdata = DownloadFileFTP(name + "/"+ name + "_ver.txt")) == null) return null;
-            return System.Text.Encoding.UTF8.GetString(fdata);
+            return System.Text.Encoding.UTF8.GetString(fdata).Trim();
         }
 
         public static byte[] GetFile(string filename) {
