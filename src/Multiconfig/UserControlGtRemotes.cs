@@ -559,9 +559,9 @@ namespace Multiconfig
                 
                 if (OutputSelected4 != null && outputs[i].Type == OutputSelected4.Type && outputs[i].Device == OutputSelected4.Device && outputs[i].Channel == OutputSelected4.Channel) Index4 = i;
             }
+            Output = outputs;
             comboBoxOut3.SelectedIndex = Index3;
             comboBoxOut4.SelectedIndex = Index4;
-            Output = outputs;
         }
 
         private void comboBoxOut3_SelectedIndexChanged(object sender, EventArgs e)
@@ -632,13 +632,13 @@ namespace Multiconfig
 
             int tmp = dataGridView1.Rows.Count;
 
-            if ((dataGridView1.Rows[dataGridView1.Rows.Count - 1].Cells[0].Value == null || dataGridView1.Rows[dataGridView1.Rows.Count - 1].Cells[0].Value == "") &&
+            if (tmp > 0 && (dataGridView1.Rows[dataGridView1.Rows.Count - 1].Cells[0].Value == null || dataGridView1.Rows[dataGridView1.Rows.Count - 1].Cells[0].Value == "") &&
                  (dataGridView1.Rows[dataGridView1.Rows.Count - 1].Cells[1].Value == null || dataGridView1.Rows[dataGridView1.Rows.Count - 1].Cells[1].Value == ""))
             {
                 tmp--;
             }
 
-            progressBar1.Value = tmp;
+            progressBar1.Value = Math.Min(tmp, progressBar1.Maximum);
             labelCount.Text = "Используется " + tmp.ToString() + " из " + totalRemotes.ToString() + " пультов";
         }
 

@@ -247,6 +247,29 @@ namespace Multiconfig.Tests
             }
         }
 
+        // Пультов в файле больше, чем вмещает устройство: счетчик показывает все, список без новой строки очищается
+        [Fact]
+        public void RemotesBeyondTheDeviceCapacityAreCountedAndTheFullListIsCleared()
+        {
+            string csv = TempFile(".csv");
+            File.WriteAllLines(csv, Enumerable.Range(1, 101).Select(i => "A1-B2-C3-" + i.ToString("X2") + ";" + i));
+            using (StandIn device = new StandIn(5))
+            using (FormMain form = Tab(Ui.Window("Шлагбаум", device.PortName), 2))
+            {
+                Assert.Empty(Ui.Answering(() => Assert.True(form.ReadDevice())));
+                UserControlGtRemotes remotes = Ui.Page<UserControlGtRemotes>(form);
+                DataGridView list = Ui.Find<DataGridView>(remotes, "dataGridView1");
+                Label count = Ui.Find<Label>(remotes, "labelCount");
+                Ui.Answering(() => Ui.Find<Button>(remotes, "buttonUserAddList").PerformClick(), Ui.AnswerFile(csv));
+                Assert.Equal("Используется 101 из 100 пультов", count.Text);
+                typeof(DataGridView).GetMethod("OnUserDeletedRow", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list, new object[] { new DataGridViewRowEventArgs(list.Rows[0]) });
+                Assert.False(list.AllowUserToAddRows);
+                Ui.Answering(() => Ui.Find<Button>(remotes, "buttonUserDeleteAll").PerformClick());
+                Assert.Equal("Используется 0 из 100 пультов", count.Text);
+            }
+            File.Delete(csv);
+        }
+
         [Fact]
         public void GateAccessByListTurnsAutosavingOffOnTheDevice()
         {
