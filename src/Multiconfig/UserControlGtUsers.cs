@@ -181,12 +181,10 @@ namespace Multiconfig {
                     bytes.Add((byte)0);
 
                     if (!dev.SetParameter(IproDevice.ParameterGroup.Users, (byte)(i % 256), (byte)(i / 256), 1, bytes.ToArray())) {
-                        if (i < dataGridView1.Rows.Count) {
-                            dev.SetParameter(IproDevice.ParameterGroup.Users, (byte)(i % 256), (byte)(i / 256), 10, new byte[] { bytes[0], bytes[1] });
-                            dev.SetParameter(IproDevice.ParameterGroup.Users, (byte)(i % 256), (byte)(i / 256), 14, new byte[] { bytes[2] });
-                            bytes.RemoveRange(0, 3);
-                            dev.SetParameter(IproDevice.ParameterGroup.Users, (byte)(i % 256), (byte)(i / 256), 11, bytes.ToArray());
-                        }
+                        dev.SetParameter(IproDevice.ParameterGroup.Users, (byte)(i % 256), (byte)(i / 256), 10, new byte[] { bytes[0], bytes[1] });
+                        dev.SetParameter(IproDevice.ParameterGroup.Users, (byte)(i % 256), (byte)(i / 256), 14, new byte[] { bytes[2] });
+                        bytes.RemoveRange(0, 3);
+                        dev.SetParameter(IproDevice.ParameterGroup.Users, (byte)(i % 256), (byte)(i / 256), 11, bytes.ToArray());
                     }
                 }
             } catch (Exception e) {
