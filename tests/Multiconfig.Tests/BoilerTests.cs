@@ -209,8 +209,12 @@ namespace Multiconfig.Tests
                 Assert.Equal("Lemax Clever", ot.Visible ? ot.Text : "");
                 Ui.Choose(mode, 6);
                 Assert.Equal("Lemax Prime", ot.Visible ? ot.Text : "");
+                Ui.Choose(mode, 1);
+                Ui.Choose(Ui.Find<ComboBox>(climat, "comboBoxOutHeat"), 1);
                 Ui.Choose(mode, 0);
                 Assert.False(Ui.Find<Panel>(climat, "panelControl").Enabled);
+                Ui.TurnPage(form);
+                Assert.Equal(0, Ui.Find<ComboBox>(climat, "comboBoxOutHeat").SelectedIndex);
             }
         }
 

@@ -962,6 +962,9 @@ namespace Multiconfig
                 comboBoxOutHeat.SelectedIndex = 0;
                 comboBoxOutCold.SelectedIndex = 0;
                 comboBoxPumpOut.SelectedIndex = 0;
+                OutputHeatReadout = null;
+                OutputColdReadout = null;
+                OutputPumpReadout = null;
             }
             else
             {
@@ -977,6 +980,8 @@ namespace Multiconfig
                     panelRelay.Enabled = false;
                     comboBoxOutHeat.SelectedIndex = 0;
                     comboBoxOutCold.SelectedIndex = 0; 
+                    OutputHeatReadout = null;
+                    OutputColdReadout = null;
                 }
             }
 
